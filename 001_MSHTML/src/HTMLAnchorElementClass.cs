@@ -1,0 +1,3124 @@
+using System;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace MSHTML
+{
+    [ClassInterface(ClassInterfaceType.None)]
+    [DefaultMember("href")]
+    [Guid("3050F248-98B5-11CF-BB82-00AA00BDCE0B")]
+    [ComSourceInterfaces("MSHTML.HTMLAnchorEvents\0MSHTML.HTMLAnchorEvents2\0\0")]
+    [ComImport]
+    public class HTMLAnchorElementClass : DispHTMLAnchorElement, HTMLAnchorElement, HTMLAnchorEvents_Event, IHTMLElement, IHTMLElement2, IHTMLElement3, IHTMLElement4, IHTMLUniqueName, IHTMLDOMNode, IHTMLDOMNode2, IHTMLDatabinding, IHTMLElement5, IElementSelector, IHTMLDOMConstructor, IHTMLAnchorElement, IHTMLAnchorElement2, IHTMLAnchorElement3, HTMLAnchorEvents2_Event
+    {
+        [DispId(-2147417611)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        public virtual extern void setAttribute([In][MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In][MarshalAs(UnmanagedType.Struct)] object AttributeValue, [In] int lFlags = 1);
+
+        [DispId(-2147417610)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object getAttribute([In][MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In] int lFlags = 0);
+
+        [DispId(-2147417609)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        public virtual extern bool removeAttribute([In][MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In] int lFlags = 1);
+
+        [DispId(-2147417093)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        public virtual extern void scrollIntoView([In][Optional][MarshalAs(UnmanagedType.Struct)] object varargStart);
+
+        [DispId(-2147417092)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        public virtual extern bool contains([In][MarshalAs(UnmanagedType.Interface)] IHTMLElement pChild);
+
+        [DispId(-2147417082)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        public virtual extern void insertAdjacentHTML([In][MarshalAs(UnmanagedType.BStr)] string where, [In][MarshalAs(UnmanagedType.BStr)] string html);
+
+        [DispId(-2147417081)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        public virtual extern void insertAdjacentText([In][MarshalAs(UnmanagedType.BStr)] string where, [In][MarshalAs(UnmanagedType.BStr)] string text);
+
+        [DispId(-2147417079)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        public virtual extern void click();
+
+        [DispId(-2147417076)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string toString();
+
+        [DispId(-2147417072)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        public virtual extern void setCapture([In] bool containerCapture = true);
+
+        [DispId(-2147417071)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        public virtual extern void releaseCapture();
+
+        [DispId(-2147417070)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string componentFromPoint([In] int x, [In] int y);
+
+        [DispId(-2147417069)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        public virtual extern void doScroll([In][Optional][MarshalAs(UnmanagedType.Struct)] object component);
+
+        [DispId(-2147417068)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IHTMLRectCollection getClientRects();
+
+        [DispId(-2147417067)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IHTMLRect getBoundingClientRect();
+
+        [DispId(-2147417608)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        public virtual extern void setExpression([In][MarshalAs(UnmanagedType.BStr)] string propname, [In][MarshalAs(UnmanagedType.BStr)] string expression, [In][MarshalAs(UnmanagedType.BStr)] string language = "");
+
+        [DispId(-2147417607)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object getExpression([In][MarshalAs(UnmanagedType.BStr)] string propname);
+
+        [DispId(-2147417606)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        public virtual extern bool removeExpression([In][MarshalAs(UnmanagedType.BStr)] string propname);
+
+        [DispId(-2147416112)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        public virtual extern void focus();
+
+        [DispId(-2147416110)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        public virtual extern void blur();
+
+        [DispId(-2147416095)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        public virtual extern void addFilter([In][MarshalAs(UnmanagedType.IUnknown)] object pUnk);
+
+        [DispId(-2147416094)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        public virtual extern void removeFilter([In][MarshalAs(UnmanagedType.IUnknown)] object pUnk);
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(-2147417605)]
+        public virtual extern bool attachEvent([In][MarshalAs(UnmanagedType.BStr)] string @event, [In][MarshalAs(UnmanagedType.IDispatch)] object pdisp);
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(-2147417604)]
+        public virtual extern void detachEvent([In][MarshalAs(UnmanagedType.BStr)] string @event, [In][MarshalAs(UnmanagedType.IDispatch)] object pdisp);
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(-2147417056)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object createControlRange();
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(-2147417050)]
+        public virtual extern void clearAttributes();
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(-2147417043)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IHTMLElement insertAdjacentElement([In][MarshalAs(UnmanagedType.BStr)] string where, [In][MarshalAs(UnmanagedType.Interface)] IHTMLElement insertedElement);
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(-2147417047)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IHTMLElement applyElement([In][MarshalAs(UnmanagedType.Interface)] IHTMLElement apply, [In][MarshalAs(UnmanagedType.BStr)] string where);
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(-2147417042)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string getAdjacentText([In][MarshalAs(UnmanagedType.BStr)] string where);
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(-2147417041)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string replaceAdjacentText([In][MarshalAs(UnmanagedType.BStr)] string where, [In][MarshalAs(UnmanagedType.BStr)] string newText);
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(-2147417032)]
+        public virtual extern int addBehavior([In][MarshalAs(UnmanagedType.BStr)] string bstrUrl, [In][Optional][MarshalAs(UnmanagedType.Struct)] ref object pvarFactory);
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(-2147417031)]
+        public virtual extern bool removeBehavior([In] int cookie);
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(-2147417027)]
+        public virtual extern IHTMLElementCollection getElementsByTagName([In][MarshalAs(UnmanagedType.BStr)] string v);
+
+        [DispId(-2147417016)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        public virtual extern void mergeAttributes([In][MarshalAs(UnmanagedType.Interface)] IHTMLElement mergeThis, [In][Optional][MarshalAs(UnmanagedType.Struct)] ref object pvarFlags);
+
+        [DispId(-2147417011)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        public virtual extern void setActive();
+
+        [DispId(-2147417006)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        public virtual extern bool FireEvent([In][MarshalAs(UnmanagedType.BStr)] string bstrEventName, [In][Optional][MarshalAs(UnmanagedType.Struct)] ref object pvarEventObject);
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(-2147417005)]
+        public virtual extern bool dragDrop();
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(-2147417000)]
+        public virtual extern void normalize();
+
+        [DispId(-2147417003)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IHTMLDOMAttribute getAttributeNode([In][MarshalAs(UnmanagedType.BStr)] string bstrName);
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(-2147417002)]
+        public virtual extern IHTMLDOMAttribute setAttributeNode([In][MarshalAs(UnmanagedType.Interface)] IHTMLDOMAttribute pattr);
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(-2147417001)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IHTMLDOMAttribute removeAttributeNode([In][MarshalAs(UnmanagedType.Interface)] IHTMLDOMAttribute pattr);
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(-2147417064)]
+        public virtual extern bool hasChildNodes();
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(-2147417061)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IHTMLDOMNode insertBefore([In][MarshalAs(UnmanagedType.Interface)] IHTMLDOMNode newChild, [In][Optional][MarshalAs(UnmanagedType.Struct)] object refChild);
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(-2147417060)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IHTMLDOMNode removeChild([In][MarshalAs(UnmanagedType.Interface)] IHTMLDOMNode oldChild);
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(-2147417059)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IHTMLDOMNode replaceChild([In][MarshalAs(UnmanagedType.Interface)] IHTMLDOMNode newChild, [In][MarshalAs(UnmanagedType.Interface)] IHTMLDOMNode oldChild);
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(-2147417051)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IHTMLDOMNode cloneNode([In] bool fDeep);
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(-2147417046)]
+        public virtual extern IHTMLDOMNode removeNode([In] bool fDeep = false);
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(-2147417044)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IHTMLDOMNode swapNode([In][MarshalAs(UnmanagedType.Interface)] IHTMLDOMNode otherNode);
+
+        [DispId(-2147417045)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IHTMLDOMNode replaceNode([In][MarshalAs(UnmanagedType.Interface)] IHTMLDOMNode replacement);
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(-2147417039)]
+        public virtual extern IHTMLDOMNode appendChild([In][MarshalAs(UnmanagedType.Interface)] IHTMLDOMNode newChild);
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(-2147416912)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IHTMLDOMAttribute2 ie8_getAttributeNode([In][MarshalAs(UnmanagedType.BStr)] string bstrName);
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(-2147416911)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IHTMLDOMAttribute2 ie8_setAttributeNode([In][MarshalAs(UnmanagedType.Interface)] IHTMLDOMAttribute2 pattr);
+
+        [DispId(-2147416910)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IHTMLDOMAttribute2 ie8_removeAttributeNode([In][MarshalAs(UnmanagedType.Interface)] IHTMLDOMAttribute2 pattr);
+
+        [DispId(-2147416909)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        public virtual extern bool hasAttribute([In][MarshalAs(UnmanagedType.BStr)] string name);
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(-2147416894)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ie8_getAttribute([In][MarshalAs(UnmanagedType.BStr)] string strAttributeName);
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(-2147416893)]
+        public virtual extern void ie8_setAttribute([In][MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In][MarshalAs(UnmanagedType.Struct)] object AttributeValue);
+
+        [DispId(-2147416892)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        public virtual extern bool ie8_removeAttribute([In][MarshalAs(UnmanagedType.BStr)] string strAttributeName);
+
+        [DispId(-2147416878)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        public virtual extern bool hasAttributes();
+
+        [DispId(-2147416998)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IHTMLElement querySelector([In][MarshalAs(UnmanagedType.BStr)] string v);
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(-2147416997)]
+        public virtual extern IHTMLDOMChildrenCollection querySelectorAll([In][MarshalAs(UnmanagedType.BStr)] string v);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IHTMLElement.setAttribute([In][MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In][MarshalAs(UnmanagedType.Struct)] object AttributeValue, [In] int lFlags = 1);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        extern object IHTMLElement.getAttribute([In][MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In] int lFlags = 0);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern bool IHTMLElement.removeAttribute([In][MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In] int lFlags = 1);
+
+        extern string IHTMLElement.className
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(4)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            [TypeLibFunc(4)]
+            set;
+        }
+
+        extern string IHTMLElement.id
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(4)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(4)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLElement.tagName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern IHTMLElement IHTMLElement.parentElement
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        extern IHTMLStyle IHTMLElement.style
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(1024)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        extern object IHTMLElement.onhelp
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement.onclick
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement.ondblclick
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement.onkeydown
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement.onkeyup
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement.onkeypress
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement.onmouseout
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement.onmouseover
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement.onmousemove
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement.onmousedown
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement.onmouseup
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement.document
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern string IHTMLElement.title
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLElement.language
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern object IHTMLElement.onselectstart
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IHTMLElement.scrollIntoView([In][Optional][MarshalAs(UnmanagedType.Struct)] object varargStart);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern bool IHTMLElement.contains([In][MarshalAs(UnmanagedType.Interface)] IHTMLElement pChild);
+
+        extern int IHTMLElement.sourceIndex
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(4)]
+            get;
+        }
+
+        extern object IHTMLElement.recordNumber
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
+
+        extern string IHTMLElement.lang
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern int IHTMLElement.offsetLeft
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        extern int IHTMLElement.offsetTop
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        extern int IHTMLElement.offsetWidth
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        extern int IHTMLElement.offsetHeight
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        extern IHTMLElement IHTMLElement.offsetParent
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        extern string IHTMLElement.innerHTML
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLElement.innerText
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLElement.outerHTML
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLElement.outerText
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IHTMLElement.insertAdjacentHTML([In][MarshalAs(UnmanagedType.BStr)] string where, [In][MarshalAs(UnmanagedType.BStr)] string html);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IHTMLElement.insertAdjacentText([In][MarshalAs(UnmanagedType.BStr)] string where, [In][MarshalAs(UnmanagedType.BStr)] string text);
+
+        extern IHTMLElement IHTMLElement.parentTextEdit
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        extern bool IHTMLElement.isTextEdit
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IHTMLElement.click();
+
+        extern IHTMLFiltersCollection IHTMLElement.filters
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        extern object IHTMLElement.ondragstart
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern string IHTMLElement.toString();
+
+        extern object IHTMLElement.onbeforeupdate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement.onafterupdate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement.onerrorupdate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement.onrowexit
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement.onrowenter
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement.ondatasetchanged
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement.ondataavailable
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement.ondatasetcomplete
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement.onfilterchange
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement.children
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object IHTMLElement.all
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern string IHTMLElement2.scopeName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IHTMLElement2.setCapture([In] bool containerCapture = true);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IHTMLElement2.releaseCapture();
+
+        extern object IHTMLElement2.onlosecapture
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IHTMLElement2.componentFromPoint([In] int x, [In] int y);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IHTMLElement2.doScroll([In][Optional][MarshalAs(UnmanagedType.Struct)] object component);
+
+        extern object IHTMLElement2.onscroll
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement2.ondrag
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement2.ondragend
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement2.ondragenter
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement2.ondragover
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement2.ondragleave
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement2.ondrop
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement2.onbeforecut
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement2.oncut
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement2.onbeforecopy
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement2.oncopy
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement2.onbeforepaste
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement2.onpaste
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern IHTMLCurrentStyle IHTMLElement2.currentStyle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(1024)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        extern object IHTMLElement2.onpropertychange
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern IHTMLRectCollection IHTMLElement2.getClientRects();
+
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern IHTMLRect IHTMLElement2.getBoundingClientRect();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IHTMLElement2.setExpression([In][MarshalAs(UnmanagedType.BStr)] string propname, [In][MarshalAs(UnmanagedType.BStr)] string expression, [In][MarshalAs(UnmanagedType.BStr)] string language = "");
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        extern object IHTMLElement2.getExpression([In][MarshalAs(UnmanagedType.BStr)] string propname);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern bool IHTMLElement2.removeExpression([In][MarshalAs(UnmanagedType.BStr)] string propname);
+
+        extern short IHTMLElement2.tabIndex
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IHTMLElement2.focus();
+
+        extern string IHTMLElement2.accessKey
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern object IHTMLElement2.onblur
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement2.onfocus
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement2.onresize
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IHTMLElement2.blur();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IHTMLElement2.addFilter([In][MarshalAs(UnmanagedType.IUnknown)] object pUnk);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IHTMLElement2.removeFilter([In][MarshalAs(UnmanagedType.IUnknown)] object pUnk);
+
+        extern int IHTMLElement2.clientHeight
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            get;
+        }
+
+        extern int IHTMLElement2.clientWidth
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            get;
+        }
+
+        extern int IHTMLElement2.clientTop
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            get;
+        }
+
+        extern int IHTMLElement2.clientLeft
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern bool IHTMLElement2.attachEvent([In][MarshalAs(UnmanagedType.BStr)] string @event, [In][MarshalAs(UnmanagedType.IDispatch)] object pdisp);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IHTMLElement2.detachEvent([In][MarshalAs(UnmanagedType.BStr)] string @event, [In][MarshalAs(UnmanagedType.IDispatch)] object pdisp);
+
+        extern object IHTMLElement2.readyState
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
+
+        extern object IHTMLElement2.onreadystatechange
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement2.onrowsdelete
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement2.onrowsinserted
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement2.oncellchange
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern string IHTMLElement2.dir
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern object IHTMLElement2.createControlRange();
+
+        extern int IHTMLElement2.scrollHeight
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            get;
+        }
+
+        extern int IHTMLElement2.scrollWidth
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            get;
+        }
+
+        extern int IHTMLElement2.scrollTop
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            set;
+        }
+
+        extern int IHTMLElement2.scrollLeft
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IHTMLElement2.clearAttributes();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void mergeAttributes([In][MarshalAs(UnmanagedType.Interface)] IHTMLElement mergeThis);
+
+        extern object IHTMLElement2.oncontextmenu
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern IHTMLElement IHTMLElement2.insertAdjacentElement([In][MarshalAs(UnmanagedType.BStr)] string where, [In][MarshalAs(UnmanagedType.Interface)] IHTMLElement insertedElement);
+
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern IHTMLElement IHTMLElement2.applyElement([In][MarshalAs(UnmanagedType.Interface)] IHTMLElement apply, [In][MarshalAs(UnmanagedType.BStr)] string where);
+
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern string IHTMLElement2.getAdjacentText([In][MarshalAs(UnmanagedType.BStr)] string where);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        extern string IHTMLElement2.replaceAdjacentText([In][MarshalAs(UnmanagedType.BStr)] string where, [In][MarshalAs(UnmanagedType.BStr)] string newText);
+
+        extern bool IHTMLElement2.canHaveChildren
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern int IHTMLElement2.addBehavior([In][MarshalAs(UnmanagedType.BStr)] string bstrUrl, [In][Optional][MarshalAs(UnmanagedType.Struct)] ref object pvarFactory);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern bool IHTMLElement2.removeBehavior([In] int cookie);
+
+        extern IHTMLStyle IHTMLElement2.runtimeStyle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(1024)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        extern object IHTMLElement2.behaviorUrns
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern string IHTMLElement2.tagUrn
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern object IHTMLElement2.onbeforeeditfocus
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern int IHTMLElement2.readyStateValue
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(65)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern IHTMLElementCollection IHTMLElement2.getElementsByTagName([In][MarshalAs(UnmanagedType.BStr)] string v);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IHTMLElement3.mergeAttributes([In][MarshalAs(UnmanagedType.Interface)] IHTMLElement mergeThis, [In][Optional][MarshalAs(UnmanagedType.Struct)] ref object pvarFlags);
+
+        extern bool IHTMLElement3.isMultiLine
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        extern bool IHTMLElement3.canHaveHTML
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        extern object IHTMLElement3.onlayoutcomplete
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement3.onpage
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern bool IHTMLElement3.inflateBlock
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(1089)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(1089)]
+            [param: In]
+            set;
+        }
+
+        extern object IHTMLElement3.onbeforedeactivate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IHTMLElement3.setActive();
+
+        extern string IHTMLElement3.contentEditable
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern bool IHTMLElement3.isContentEditable
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        extern bool IHTMLElement3.hideFocus
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [param: In]
+            set;
+        }
+
+        extern bool IHTMLElement3.disabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [param: In]
+            set;
+        }
+
+        extern bool IHTMLElement3.isDisabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        extern object IHTMLElement3.onmove
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement3.oncontrolselect
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern bool IHTMLElement3.FireEvent([In][MarshalAs(UnmanagedType.BStr)] string bstrEventName, [In][Optional][MarshalAs(UnmanagedType.Struct)] ref object pvarEventObject);
+
+        extern object IHTMLElement3.onresizestart
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement3.onresizeend
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement3.onmovestart
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement3.onmoveend
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement3.onmouseenter
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement3.onmouseleave
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement3.onactivate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement3.ondeactivate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern bool IHTMLElement3.dragDrop();
+
+        extern int IHTMLElement3.glyphMode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(1089)]
+            get;
+        }
+
+        extern object IHTMLElement4.onmousewheel
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IHTMLElement4.normalize();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern IHTMLDOMAttribute IHTMLElement4.getAttributeNode([In][MarshalAs(UnmanagedType.BStr)] string bstrName);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern IHTMLDOMAttribute IHTMLElement4.setAttributeNode([In][MarshalAs(UnmanagedType.Interface)] IHTMLDOMAttribute pattr);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern IHTMLDOMAttribute IHTMLElement4.removeAttributeNode([In][MarshalAs(UnmanagedType.Interface)] IHTMLDOMAttribute pattr);
+
+        extern object IHTMLElement4.onbeforeactivate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement4.onfocusin
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLElement4.onfocusout
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern int IHTMLUniqueName.uniqueNumber
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(64)]
+            get;
+        }
+
+        extern string IHTMLUniqueName.uniqueID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(64)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern int IHTMLDOMNode.nodeType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        extern IHTMLDOMNode IHTMLDOMNode.parentNode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern bool IHTMLDOMNode.hasChildNodes();
+
+        extern object IHTMLDOMNode.childNodes
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object IHTMLDOMNode.attributes
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern IHTMLDOMNode IHTMLDOMNode.insertBefore([In][MarshalAs(UnmanagedType.Interface)] IHTMLDOMNode newChild, [In][Optional][MarshalAs(UnmanagedType.Struct)] object refChild);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern IHTMLDOMNode IHTMLDOMNode.removeChild([In][MarshalAs(UnmanagedType.Interface)] IHTMLDOMNode oldChild);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern IHTMLDOMNode IHTMLDOMNode.replaceChild([In][MarshalAs(UnmanagedType.Interface)] IHTMLDOMNode newChild, [In][MarshalAs(UnmanagedType.Interface)] IHTMLDOMNode oldChild);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern IHTMLDOMNode IHTMLDOMNode.cloneNode([In] bool fDeep);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern IHTMLDOMNode IHTMLDOMNode.removeNode([In] bool fDeep = false);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern IHTMLDOMNode IHTMLDOMNode.swapNode([In][MarshalAs(UnmanagedType.Interface)] IHTMLDOMNode otherNode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern IHTMLDOMNode IHTMLDOMNode.replaceNode([In][MarshalAs(UnmanagedType.Interface)] IHTMLDOMNode replacement);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern IHTMLDOMNode IHTMLDOMNode.appendChild([In][MarshalAs(UnmanagedType.Interface)] IHTMLDOMNode newChild);
+
+        extern string IHTMLDOMNode.nodeName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern object IHTMLDOMNode.nodeValue
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern IHTMLDOMNode IHTMLDOMNode.firstChild
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        extern IHTMLDOMNode IHTMLDOMNode.lastChild
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        extern IHTMLDOMNode IHTMLDOMNode.previousSibling
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        extern IHTMLDOMNode IHTMLDOMNode.nextSibling
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        extern object IHTMLDOMNode2.ownerDocument
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern string IHTMLDatabinding.dataFld
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLDatabinding.dataSrc
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLDatabinding.dataFormatAs
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern IHTMLDOMAttribute2 IHTMLElement5.getAttributeNode([In][MarshalAs(UnmanagedType.BStr)] string bstrName);
+
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern IHTMLDOMAttribute2 setAttributeNode([In][MarshalAs(UnmanagedType.Interface)] IHTMLDOMAttribute2 pattr);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IHTMLDOMAttribute2 removeAttributeNode([In][MarshalAs(UnmanagedType.Interface)] IHTMLDOMAttribute2 pattr);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern bool IHTMLElement5.hasAttribute([In][MarshalAs(UnmanagedType.BStr)] string name);
+
+        extern string IHTMLElement5.role
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLElement5.ariaBusy
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLElement5.ariaChecked
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLElement5.ariaDisabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLElement5.ariaExpanded
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLElement5.ariaHaspopup
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLElement5.ariaHidden
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLElement5.ariaInvalid
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLElement5.ariaMultiselectable
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLElement5.ariaPressed
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLElement5.ariaReadonly
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLElement5.ariaRequired
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLElement5.ariaSecret
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLElement5.ariaSelected
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern object getAttribute([In][MarshalAs(UnmanagedType.BStr)] string strAttributeName);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void setAttribute([In][MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In][MarshalAs(UnmanagedType.Struct)] object AttributeValue);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool removeAttribute([In][MarshalAs(UnmanagedType.BStr)] string strAttributeName);
+
+        extern IHTMLAttributeCollection3 IHTMLElement5.attributes
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        extern string IHTMLElement5.ariaValuenow
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern short IHTMLElement5.ariaPosinset
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            set;
+        }
+
+        extern short IHTMLElement5.ariaSetsize
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            set;
+        }
+
+        extern short IHTMLElement5.ariaLevel
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            set;
+        }
+
+        extern string IHTMLElement5.ariaValuemin
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLElement5.ariaValuemax
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLElement5.ariaControls
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLElement5.ariaDescribedby
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLElement5.ariaFlowto
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLElement5.ariaLabelledby
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLElement5.ariaActivedescendant
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLElement5.ariaOwns
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern bool IHTMLElement5.hasAttributes();
+
+        extern string IHTMLElement5.ariaLive
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLElement5.ariaRelevant
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern IHTMLElement IElementSelector.querySelector([In][MarshalAs(UnmanagedType.BStr)] string v);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern IHTMLDOMChildrenCollection IElementSelector.querySelectorAll([In][MarshalAs(UnmanagedType.BStr)] string v);
+
+        extern object IHTMLDOMConstructor.constructor
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [TypeLibFunc(64)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object LookupGetter([In][MarshalAs(UnmanagedType.BStr)] string propname);
+
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern object LookupSetter([In][MarshalAs(UnmanagedType.BStr)] string propname);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void DefineGetter([In][MarshalAs(UnmanagedType.BStr)] string propname, [In][MarshalAs(UnmanagedType.Struct)] ref object pdispHandler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void DefineSetter([In][MarshalAs(UnmanagedType.BStr)] string propname, [In][MarshalAs(UnmanagedType.Struct)] ref object pdispHandler);
+
+        extern string IHTMLAnchorElement.href
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLAnchorElement.target
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLAnchorElement.rel
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLAnchorElement.rev
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLAnchorElement.urn
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLAnchorElement.Methods
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLAnchorElement.name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLAnchorElement.host
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLAnchorElement.hostname
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLAnchorElement.pathname
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLAnchorElement.port
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLAnchorElement.protocol
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLAnchorElement.search
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLAnchorElement.hash
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern object IHTMLAnchorElement.onblur
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern object IHTMLAnchorElement.onfocus
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        extern string IHTMLAnchorElement.accessKey
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLAnchorElement.protocolLong
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern string IHTMLAnchorElement.mimeType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern string IHTMLAnchorElement.nameProp
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern short IHTMLAnchorElement.tabIndex
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IHTMLAnchorElement.focus();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IHTMLAnchorElement.blur();
+
+        extern string IHTMLAnchorElement2.charset
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLAnchorElement2.coords
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLAnchorElement2.hreflang
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLAnchorElement2.shape
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLAnchorElement2.type
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(20)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [TypeLibFunc(20)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLAnchorElement3.shape
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLAnchorElement3.coords
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern string IHTMLAnchorElement3.href
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern event HTMLAnchorEvents2_onhelpEventHandler HTMLAnchorEvents2_Event.onhelp
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onclickEventHandler HTMLAnchorEvents2_Event.onclick
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_ondblclickEventHandler HTMLAnchorEvents2_Event.ondblclick
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onkeypressEventHandler HTMLAnchorEvents2_Event.onkeypress
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onkeydownEventHandler HTMLAnchorEvents2_Event.onkeydown
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onkeyupEventHandler HTMLAnchorEvents2_Event.onkeyup
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onmouseoutEventHandler HTMLAnchorEvents2_Event.onmouseout
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onmouseoverEventHandler HTMLAnchorEvents2_Event.onmouseover
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onmousemoveEventHandler HTMLAnchorEvents2_Event.onmousemove
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onmousedownEventHandler HTMLAnchorEvents2_Event.onmousedown
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onmouseupEventHandler HTMLAnchorEvents2_Event.onmouseup
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onselectstartEventHandler HTMLAnchorEvents2_Event.onselectstart
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onfilterchangeEventHandler HTMLAnchorEvents2_Event.onfilterchange
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_ondragstartEventHandler HTMLAnchorEvents2_Event.ondragstart
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onbeforeupdateEventHandler HTMLAnchorEvents2_Event.onbeforeupdate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onafterupdateEventHandler HTMLAnchorEvents2_Event.onafterupdate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onerrorupdateEventHandler HTMLAnchorEvents2_Event.onerrorupdate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onrowexitEventHandler HTMLAnchorEvents2_Event.onrowexit
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onrowenterEventHandler HTMLAnchorEvents2_Event.onrowenter
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_ondatasetchangedEventHandler HTMLAnchorEvents2_Event.ondatasetchanged
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_ondataavailableEventHandler HTMLAnchorEvents2_Event.ondataavailable
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_ondatasetcompleteEventHandler HTMLAnchorEvents2_Event.ondatasetcomplete
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onlosecaptureEventHandler HTMLAnchorEvents2_Event.onlosecapture
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onpropertychangeEventHandler HTMLAnchorEvents2_Event.onpropertychange
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onscrollEventHandler HTMLAnchorEvents2_Event.onscroll
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onfocusEventHandler HTMLAnchorEvents2_Event.onfocus
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onblurEventHandler HTMLAnchorEvents2_Event.onblur
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onresizeEventHandler HTMLAnchorEvents2_Event.onresize
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_ondragEventHandler HTMLAnchorEvents2_Event.ondrag
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_ondragendEventHandler HTMLAnchorEvents2_Event.ondragend
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_ondragenterEventHandler HTMLAnchorEvents2_Event.ondragenter
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_ondragoverEventHandler HTMLAnchorEvents2_Event.ondragover
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_ondragleaveEventHandler HTMLAnchorEvents2_Event.ondragleave
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_ondropEventHandler HTMLAnchorEvents2_Event.ondrop
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onbeforecutEventHandler HTMLAnchorEvents2_Event.onbeforecut
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_oncutEventHandler HTMLAnchorEvents2_Event.oncut
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onbeforecopyEventHandler HTMLAnchorEvents2_Event.onbeforecopy
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_oncopyEventHandler HTMLAnchorEvents2_Event.oncopy
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onbeforepasteEventHandler HTMLAnchorEvents2_Event.onbeforepaste
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onpasteEventHandler HTMLAnchorEvents2_Event.onpaste
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_oncontextmenuEventHandler HTMLAnchorEvents2_Event.oncontextmenu
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onrowsdeleteEventHandler HTMLAnchorEvents2_Event.onrowsdelete
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onrowsinsertedEventHandler HTMLAnchorEvents2_Event.onrowsinserted
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_oncellchangeEventHandler HTMLAnchorEvents2_Event.oncellchange
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onreadystatechangeEventHandler HTMLAnchorEvents2_Event.onreadystatechange
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onlayoutcompleteEventHandler HTMLAnchorEvents2_Event.onlayoutcomplete
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onpageEventHandler HTMLAnchorEvents2_Event.onpage
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onmouseenterEventHandler HTMLAnchorEvents2_Event.onmouseenter
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onmouseleaveEventHandler HTMLAnchorEvents2_Event.onmouseleave
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onactivateEventHandler HTMLAnchorEvents2_Event.onactivate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_ondeactivateEventHandler HTMLAnchorEvents2_Event.ondeactivate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onbeforedeactivateEventHandler HTMLAnchorEvents2_Event.onbeforedeactivate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onbeforeactivateEventHandler HTMLAnchorEvents2_Event.onbeforeactivate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onfocusinEventHandler HTMLAnchorEvents2_Event.onfocusin
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onfocusoutEventHandler HTMLAnchorEvents2_Event.onfocusout
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onmoveEventHandler HTMLAnchorEvents2_Event.onmove
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_oncontrolselectEventHandler HTMLAnchorEvents2_Event.oncontrolselect
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onmovestartEventHandler HTMLAnchorEvents2_Event.onmovestart
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onmoveendEventHandler HTMLAnchorEvents2_Event.onmoveend
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onresizestartEventHandler HTMLAnchorEvents2_Event.onresizestart
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onresizeendEventHandler HTMLAnchorEvents2_Event.onresizeend
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+        extern event HTMLAnchorEvents2_onmousewheelEventHandler HTMLAnchorEvents2_Event.onmousewheel
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            add;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            remove;
+        }
+
+    }
+}

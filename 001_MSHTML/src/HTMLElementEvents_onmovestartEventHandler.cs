@@ -1,0 +1,7 @@
+namespace MSHTML {
+    using System.Runtime.InteropServices;
+    
+    
+    [ComVisible(false)]
+    public delegate bool HTMLElementEvents_onmovestartEventHandler();
+}

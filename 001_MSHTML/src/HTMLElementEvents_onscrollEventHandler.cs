@@ -1,0 +1,7 @@
+namespace MSHTML {
+    using System.Runtime.InteropServices;
+    
+    
+    [ComVisible(false)]
+    public delegate void HTMLElementEvents_onscrollEventHandler();
+}

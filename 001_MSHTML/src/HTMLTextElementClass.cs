@@ -1,0 +1,2804 @@
+namespace MSHTML;
+
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+
+#pragma warning disable CS0109, CA1822
+
+
+[ComImport]      
+[Guid("3050F26A-98B5-11CF-BB82-00AA00BDCE0B")]
+[ClassInterface(ClassInterfaceType.None)]
+[ComSourceInterfaces(("MSHTML.HTMLElementEvents\0" +
+"MSHTML.HTMLElementEvents2\0\0"))]
+public class HTMLTextElementClass : 
+    DispHTMLTextElement,
+    HTMLTextElement,
+    HTMLElementEvents_Event,
+    IHTMLElement,
+    IHTMLElement2,
+    IHTMLElement3,
+    IHTMLElement4,
+    IHTMLUniqueName,
+    IHTMLDOMNode,
+    IHTMLDOMNode2,
+    IHTMLElement5,
+    IHTMLDOMConstructor,
+    IHTMLTextElement,
+    HTMLElementEvents2_Event
+{
+    
+    [DispId(-2147417611)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern void setAttribute([In()] [MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In()] [MarshalAs(UnmanagedType.Struct)] object AttributeValue, [In()] int lFlags = 1);
+    // DISPID: -2147417611
+    
+    [DispId(-2147417610)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    public virtual new extern object getAttribute([In()] [MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In()] int lFlags = 0);
+    // DISPID: -2147417610
+    
+    [DispId(-2147417609)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern bool removeAttribute([In()] [MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In()] int lFlags = 1);
+    // DISPID: -2147417609
+    
+    [DispId(-2147417093)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern void scrollIntoView([In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object varargStart);
+    // DISPID: -2147417093
+    
+    [DispId(-2147417092)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern bool contains([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLElement pChild);
+    // DISPID: -2147417092
+    
+    [DispId(-2147417082)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern void insertAdjacentHTML([In()] [MarshalAs(UnmanagedType.BStr)] string where, [In()] [MarshalAs(UnmanagedType.BStr)] string html);
+    // DISPID: -2147417082
+    
+    [DispId(-2147417081)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern void insertAdjacentText([In()] [MarshalAs(UnmanagedType.BStr)] string where, [In()] [MarshalAs(UnmanagedType.BStr)] string text);
+    // DISPID: -2147417081
+    
+    [DispId(-2147417079)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern void click();
+    // DISPID: -2147417079
+    
+    [DispId(-2147417076)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    public virtual new extern string toString();
+    // DISPID: -2147417076
+    
+    [DispId(-2147417072)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern void setCapture([In()] bool containerCapture = true);
+    // DISPID: -2147417072
+    
+    [DispId(-2147417071)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern void releaseCapture();
+    // DISPID: -2147417071
+    
+    [DispId(-2147417070)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    public virtual new extern string componentFromPoint([In()] int x, [In()] int y);
+    // DISPID: -2147417070
+    
+    [DispId(-2147417069)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern void doScroll([In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object component);
+    // DISPID: -2147417069
+    
+    [DispId(-2147417068)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual new extern IHTMLRectCollection getClientRects();
+    // DISPID: -2147417068
+    
+    [DispId(-2147417067)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual new extern IHTMLRect getBoundingClientRect();
+    // DISPID: -2147417067
+    
+    [DispId(-2147417608)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern void setExpression([In()] [MarshalAs(UnmanagedType.BStr)] string propname, [In()] [MarshalAs(UnmanagedType.BStr)] string expression, [In()] [MarshalAs(UnmanagedType.BStr)] string language = "");
+    // DISPID: -2147417608
+    
+    [DispId(-2147417607)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    public virtual new extern object getExpression([In()] [MarshalAs(UnmanagedType.BStr)] string propname);
+    // DISPID: -2147417607
+    
+    [DispId(-2147417606)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern bool removeExpression([In()] [MarshalAs(UnmanagedType.BStr)] string propname);
+    // DISPID: -2147417606
+    
+    [DispId(-2147416112)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern void focus();
+    // DISPID: -2147416112
+    
+    [DispId(-2147416110)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern void blur();
+    // DISPID: -2147416110
+    
+    [DispId(-2147416095)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern void addFilter([In()] [MarshalAs(UnmanagedType.IUnknown)] object pUnk);
+    // DISPID: -2147416095
+    
+    [DispId(-2147416094)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern void removeFilter([In()] [MarshalAs(UnmanagedType.IUnknown)] object pUnk);
+    // DISPID: -2147416094
+    
+    [DispId(-2147417605)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern bool attachEvent([In()] [MarshalAs(UnmanagedType.BStr)] string @event, [In()] [MarshalAs(UnmanagedType.IDispatch)] object pdisp);
+    // DISPID: -2147417605
+    
+    [DispId(-2147417604)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern void detachEvent([In()] [MarshalAs(UnmanagedType.BStr)] string @event, [In()] [MarshalAs(UnmanagedType.IDispatch)] object pdisp);
+    // DISPID: -2147417604
+    
+    [DispId(-2147417056)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.IDispatch)]
+    public virtual new extern object createControlRange();
+    // DISPID: -2147417056
+    
+    [DispId(-2147417050)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern void clearAttributes();
+    // DISPID: -2147417050
+    
+    [DispId(-2147417043)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual new extern IHTMLElement insertAdjacentElement([In()] [MarshalAs(UnmanagedType.BStr)] string where, [In()] [MarshalAs(UnmanagedType.Interface)] IHTMLElement insertedElement);
+    // DISPID: -2147417043
+    
+    [DispId(-2147417047)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual new extern IHTMLElement applyElement([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLElement apply, [In()] [MarshalAs(UnmanagedType.BStr)] string where);
+    // DISPID: -2147417047
+    
+    [DispId(-2147417042)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    public virtual new extern string getAdjacentText([In()] [MarshalAs(UnmanagedType.BStr)] string where);
+    // DISPID: -2147417042
+    
+    [DispId(-2147417041)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    public virtual new extern string replaceAdjacentText([In()] [MarshalAs(UnmanagedType.BStr)] string where, [In()] [MarshalAs(UnmanagedType.BStr)] string newText);
+    // DISPID: -2147417041
+    
+    [DispId(-2147417032)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern int addBehavior([In()] [MarshalAs(UnmanagedType.BStr)] string bstrUrl, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] ref object pvarFactory);
+    // DISPID: -2147417032
+    
+    [DispId(-2147417031)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern bool removeBehavior([In()] int cookie);
+    // DISPID: -2147417031
+    
+    [DispId(-2147417027)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual new extern IHTMLElementCollection getElementsByTagName([In()] [MarshalAs(UnmanagedType.BStr)] string v);
+    // DISPID: -2147417027
+    
+    [DispId(-2147417016)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern void mergeAttributes([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLElement mergeThis, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] ref object pvarFlags);
+    // DISPID: -2147417016
+    
+    [DispId(-2147417011)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern void setActive();
+    // DISPID: -2147417011
+    
+    [DispId(-2147417006)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern bool FireEvent([In()] [MarshalAs(UnmanagedType.BStr)] string bstrEventName, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] ref object pvarEventObject);
+    // DISPID: -2147417006
+    
+    [DispId(-2147417005)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern bool dragDrop();
+    // DISPID: -2147417005
+    
+    [DispId(-2147417000)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern void normalize();
+    // DISPID: -2147417000
+    
+    [DispId(-2147417003)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual new extern IHTMLDOMAttribute getAttributeNode([In()] [MarshalAs(UnmanagedType.BStr)] string bstrName);
+    // DISPID: -2147417003
+    
+    [DispId(-2147417002)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual new extern IHTMLDOMAttribute setAttributeNode([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLDOMAttribute pattr);
+    // DISPID: -2147417002
+    
+    [DispId(-2147417001)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual new extern IHTMLDOMAttribute removeAttributeNode([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLDOMAttribute pattr);
+    // DISPID: -2147417001
+    
+    [DispId(-2147417064)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern bool hasChildNodes();
+    // DISPID: -2147417064
+    
+    [DispId(-2147417061)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual new extern IHTMLDOMNode insertBefore([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLDOMNode newChild, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object refChild);
+    // DISPID: -2147417061
+    
+    [DispId(-2147417060)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual new extern IHTMLDOMNode removeChild([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLDOMNode oldChild);
+    // DISPID: -2147417060
+    
+    [DispId(-2147417059)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual new extern IHTMLDOMNode replaceChild([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLDOMNode newChild, [In()] [MarshalAs(UnmanagedType.Interface)] IHTMLDOMNode oldChild);
+    // DISPID: -2147417059
+    
+    [DispId(-2147417051)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual new extern IHTMLDOMNode cloneNode([In()] bool fDeep);
+    // DISPID: -2147417051
+    
+    [DispId(-2147417046)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual new extern IHTMLDOMNode removeNode([In()] bool fDeep = false);
+    // DISPID: -2147417046
+    
+    [DispId(-2147417044)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual new extern IHTMLDOMNode swapNode([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLDOMNode otherNode);
+    // DISPID: -2147417044
+    
+    [DispId(-2147417045)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual new extern IHTMLDOMNode replaceNode([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLDOMNode replacement);
+    // DISPID: -2147417045
+    
+    [DispId(-2147417039)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual new extern IHTMLDOMNode appendChild([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLDOMNode newChild);
+    // DISPID: -2147417039
+    
+    [DispId(-2147416912)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual new extern IHTMLDOMAttribute2 ie8_getAttributeNode([In()] [MarshalAs(UnmanagedType.BStr)] string bstrName);
+    // DISPID: -2147416912
+    
+    [DispId(-2147416911)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual new extern IHTMLDOMAttribute2 ie8_setAttributeNode([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLDOMAttribute2 pattr);
+    // DISPID: -2147416911
+    
+    [DispId(-2147416910)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual new extern IHTMLDOMAttribute2 ie8_removeAttributeNode([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLDOMAttribute2 pattr);
+    // DISPID: -2147416910
+    
+    [DispId(-2147416909)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern bool hasAttribute([In()] [MarshalAs(UnmanagedType.BStr)] string name);
+    // DISPID: -2147416909
+    
+    [DispId(-2147416894)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    public virtual new extern object ie8_getAttribute([In()] [MarshalAs(UnmanagedType.BStr)] string strAttributeName);
+    // DISPID: -2147416894
+    
+    [DispId(-2147416893)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern void ie8_setAttribute([In()] [MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In()] [MarshalAs(UnmanagedType.Struct)] object AttributeValue);
+    // DISPID: -2147416893
+    
+    [DispId(-2147416892)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern bool ie8_removeAttribute([In()] [MarshalAs(UnmanagedType.BStr)] string strAttributeName);
+    // DISPID: -2147416892
+    
+    [DispId(-2147416878)]
+    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern bool hasAttributes();
+    // DISPID: -2147416878
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern void IHTMLElement.setAttribute([In()] [MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In()] [MarshalAs(UnmanagedType.Struct)] object AttributeValue, [In()] int lFlags = 1);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    extern object IHTMLElement.getAttribute([In()] [MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In()] int lFlags = 0);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern bool IHTMLElement.removeAttribute([In()] [MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In()] int lFlags = 1);
+    
+    extern string IHTMLElement.className
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(4)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(4)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern string IHTMLElement.id
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(4)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(4)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern string IHTMLElement.tagName
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        get;
+    }
+    
+    extern IHTMLElement IHTMLElement.parentElement
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        get;
+    }
+    
+    extern IHTMLStyle IHTMLElement.style
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [TypeLibFunc(((short)(1024)))]
+        get;
+    }
+    
+    extern object IHTMLElement.onhelp
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement.onclick
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement.ondblclick
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement.onkeydown
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement.onkeyup
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement.onkeypress
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement.onmouseout
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement.onmouseover
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement.onmousemove
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement.onmousedown
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement.onmouseup
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement.document
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        get;
+    }
+    
+    extern string IHTMLElement.title
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern string IHTMLElement.language
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern object IHTMLElement.onselectstart
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern void IHTMLElement.scrollIntoView([In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object varargStart);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern bool IHTMLElement.contains([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLElement pChild);
+    
+    extern int IHTMLElement.sourceIndex
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(4)))]
+        get;
+    }
+    
+    extern object IHTMLElement.recordNumber
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        get;
+    }
+    
+    extern string IHTMLElement.lang
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern int IHTMLElement.offsetLeft
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        get;
+    }
+    
+    extern int IHTMLElement.offsetTop
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        get;
+    }
+    
+    extern int IHTMLElement.offsetWidth
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        get;
+    }
+    
+    extern int IHTMLElement.offsetHeight
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        get;
+    }
+    
+    extern IHTMLElement IHTMLElement.offsetParent
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        get;
+    }
+    
+    extern string IHTMLElement.innerHTML
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern string IHTMLElement.innerText
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern string IHTMLElement.outerHTML
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern string IHTMLElement.outerText
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern void IHTMLElement.insertAdjacentHTML([In()] [MarshalAs(UnmanagedType.BStr)] string where, [In()] [MarshalAs(UnmanagedType.BStr)] string html);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern void IHTMLElement.insertAdjacentText([In()] [MarshalAs(UnmanagedType.BStr)] string where, [In()] [MarshalAs(UnmanagedType.BStr)] string text);
+    
+    extern IHTMLElement IHTMLElement.parentTextEdit
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        get;
+    }
+    
+    extern bool IHTMLElement.isTextEdit
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        get;
+    }
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern void IHTMLElement.click();
+    
+    extern IHTMLFiltersCollection IHTMLElement.filters
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        get;
+    }
+    
+    extern object IHTMLElement.ondragstart
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    extern string IHTMLElement.toString();
+    
+    extern object IHTMLElement.onbeforeupdate
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement.onafterupdate
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement.onerrorupdate
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement.onrowexit
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement.onrowenter
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement.ondatasetchanged
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement.ondataavailable
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement.ondatasetcomplete
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement.onfilterchange
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement.children
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        get;
+    }
+    
+    extern object IHTMLElement.all
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        get;
+    }
+    
+    extern string IHTMLElement2.scopeName
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        get;
+    }
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern void IHTMLElement2.setCapture([In()] bool containerCapture = true);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern void IHTMLElement2.releaseCapture();
+    
+    extern object IHTMLElement2.onlosecapture
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    extern string IHTMLElement2.componentFromPoint([In()] int x, [In()] int y);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern void IHTMLElement2.doScroll([In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object component);
+    
+    extern object IHTMLElement2.onscroll
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement2.ondrag
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement2.ondragend
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement2.ondragenter
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement2.ondragover
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement2.ondragleave
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement2.ondrop
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement2.onbeforecut
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement2.oncut
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement2.onbeforecopy
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement2.oncopy
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement2.onbeforepaste
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement2.onpaste
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern IHTMLCurrentStyle IHTMLElement2.currentStyle
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [TypeLibFunc(((short)(1024)))]
+        get;
+    }
+    
+    extern object IHTMLElement2.onpropertychange
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    extern IHTMLRectCollection IHTMLElement2.getClientRects();
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    extern IHTMLRect IHTMLElement2.getBoundingClientRect();
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern void IHTMLElement2.setExpression([In()] [MarshalAs(UnmanagedType.BStr)] string propname, [In()] [MarshalAs(UnmanagedType.BStr)] string expression, [In()] [MarshalAs(UnmanagedType.BStr)] string language = "");
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    extern object IHTMLElement2.getExpression([In()] [MarshalAs(UnmanagedType.BStr)] string propname);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern bool IHTMLElement2.removeExpression([In()] [MarshalAs(UnmanagedType.BStr)] string propname);
+    
+    extern short IHTMLElement2.tabIndex
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        set;
+    }
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern void IHTMLElement2.focus();
+    
+    extern string IHTMLElement2.accessKey
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern object IHTMLElement2.onblur
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement2.onfocus
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement2.onresize
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern void IHTMLElement2.blur();
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern void IHTMLElement2.addFilter([In()] [MarshalAs(UnmanagedType.IUnknown)] object pUnk);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern void IHTMLElement2.removeFilter([In()] [MarshalAs(UnmanagedType.IUnknown)] object pUnk);
+    
+    extern int IHTMLElement2.clientHeight
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+    }
+    
+    extern int IHTMLElement2.clientWidth
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+    }
+    
+    extern int IHTMLElement2.clientTop
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+    }
+    
+    extern int IHTMLElement2.clientLeft
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+    }
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern bool IHTMLElement2.attachEvent([In()] [MarshalAs(UnmanagedType.BStr)] string @event, [In()] [MarshalAs(UnmanagedType.IDispatch)] object pdisp);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern void IHTMLElement2.detachEvent([In()] [MarshalAs(UnmanagedType.BStr)] string @event, [In()] [MarshalAs(UnmanagedType.IDispatch)] object pdisp);
+    
+    extern object IHTMLElement2.readyState
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        get;
+    }
+    
+    extern object IHTMLElement2.onreadystatechange
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement2.onrowsdelete
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement2.onrowsinserted
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement2.oncellchange
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern string IHTMLElement2.dir
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.IDispatch)]
+    extern object IHTMLElement2.createControlRange();
+    
+    extern int IHTMLElement2.scrollHeight
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+    }
+    
+    extern int IHTMLElement2.scrollWidth
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+    }
+    
+    extern int IHTMLElement2.scrollTop
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        set;
+    }
+    
+    extern int IHTMLElement2.scrollLeft
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        set;
+    }
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern void IHTMLElement2.clearAttributes();
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern void mergeAttributes([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLElement mergeThis);
+    
+    extern object IHTMLElement2.oncontextmenu
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    extern IHTMLElement IHTMLElement2.insertAdjacentElement([In()] [MarshalAs(UnmanagedType.BStr)] string where, [In()] [MarshalAs(UnmanagedType.Interface)] IHTMLElement insertedElement);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    extern IHTMLElement IHTMLElement2.applyElement([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLElement apply, [In()] [MarshalAs(UnmanagedType.BStr)] string where);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    extern string IHTMLElement2.getAdjacentText([In()] [MarshalAs(UnmanagedType.BStr)] string where);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    extern string IHTMLElement2.replaceAdjacentText([In()] [MarshalAs(UnmanagedType.BStr)] string where, [In()] [MarshalAs(UnmanagedType.BStr)] string newText);
+    
+    extern bool IHTMLElement2.canHaveChildren
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        get;
+    }
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern int IHTMLElement2.addBehavior([In()] [MarshalAs(UnmanagedType.BStr)] string bstrUrl, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] ref object pvarFactory);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern bool IHTMLElement2.removeBehavior([In()] int cookie);
+    
+    extern IHTMLStyle IHTMLElement2.runtimeStyle
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [TypeLibFunc(((short)(1024)))]
+        get;
+    }
+    
+    extern object IHTMLElement2.behaviorUrns
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        get;
+    }
+    
+    extern string IHTMLElement2.tagUrn
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern object IHTMLElement2.onbeforeeditfocus
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern int IHTMLElement2.readyStateValue
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(65)))]
+        get;
+    }
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    extern IHTMLElementCollection IHTMLElement2.getElementsByTagName([In()] [MarshalAs(UnmanagedType.BStr)] string v);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern void IHTMLElement3.mergeAttributes([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLElement mergeThis, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] ref object pvarFlags);
+    
+    extern bool IHTMLElement3.isMultiLine
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        get;
+    }
+    
+    extern bool IHTMLElement3.canHaveHTML
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        get;
+    }
+    
+    extern object IHTMLElement3.onlayoutcomplete
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement3.onpage
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern bool IHTMLElement3.inflateBlock
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(1089)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(1089)))]
+        [param: In()]
+        set;
+    }
+    
+    extern object IHTMLElement3.onbeforedeactivate
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern void IHTMLElement3.setActive();
+    
+    extern string IHTMLElement3.contentEditable
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern bool IHTMLElement3.isContentEditable
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        get;
+    }
+    
+    extern bool IHTMLElement3.hideFocus
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        set;
+    }
+    
+    extern bool IHTMLElement3.disabled
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        set;
+    }
+    
+    extern bool IHTMLElement3.isDisabled
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        get;
+    }
+    
+    extern object IHTMLElement3.onmove
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement3.oncontrolselect
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern bool IHTMLElement3.FireEvent([In()] [MarshalAs(UnmanagedType.BStr)] string bstrEventName, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] ref object pvarEventObject);
+    
+    extern object IHTMLElement3.onresizestart
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement3.onresizeend
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement3.onmovestart
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement3.onmoveend
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement3.onmouseenter
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement3.onmouseleave
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement3.onactivate
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement3.ondeactivate
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern bool IHTMLElement3.dragDrop();
+    
+    extern int IHTMLElement3.glyphMode
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(1089)))]
+        get;
+    }
+    
+    extern object IHTMLElement4.onmousewheel
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern void IHTMLElement4.normalize();
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    extern IHTMLDOMAttribute IHTMLElement4.getAttributeNode([In()] [MarshalAs(UnmanagedType.BStr)] string bstrName);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    extern IHTMLDOMAttribute IHTMLElement4.setAttributeNode([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLDOMAttribute pattr);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    extern IHTMLDOMAttribute IHTMLElement4.removeAttributeNode([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLDOMAttribute pattr);
+    
+    extern object IHTMLElement4.onbeforeactivate
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement4.onfocusin
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern object IHTMLElement4.onfocusout
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern int IHTMLUniqueName.uniqueNumber
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(64)))]
+        get;
+    }
+    
+    extern string IHTMLUniqueName.uniqueID
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(64)))]
+        get;
+    }
+    
+    extern int IHTMLDOMNode.nodeType
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        get;
+    }
+    
+    extern IHTMLDOMNode IHTMLDOMNode.parentNode
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        get;
+    }
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern bool IHTMLDOMNode.hasChildNodes();
+    
+    extern object IHTMLDOMNode.childNodes
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        get;
+    }
+    
+    extern object IHTMLDOMNode.attributes
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        get;
+    }
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    extern IHTMLDOMNode IHTMLDOMNode.insertBefore([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLDOMNode newChild, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object refChild);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    extern IHTMLDOMNode IHTMLDOMNode.removeChild([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLDOMNode oldChild);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    extern IHTMLDOMNode IHTMLDOMNode.replaceChild([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLDOMNode newChild, [In()] [MarshalAs(UnmanagedType.Interface)] IHTMLDOMNode oldChild);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    extern IHTMLDOMNode IHTMLDOMNode.cloneNode([In()] bool fDeep);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    extern IHTMLDOMNode IHTMLDOMNode.removeNode([In()] bool fDeep = false);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    extern IHTMLDOMNode IHTMLDOMNode.swapNode([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLDOMNode otherNode);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    extern IHTMLDOMNode IHTMLDOMNode.replaceNode([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLDOMNode replacement);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    extern IHTMLDOMNode IHTMLDOMNode.appendChild([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLDOMNode newChild);
+    
+    extern string IHTMLDOMNode.nodeName
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        get;
+    }
+    
+    extern object IHTMLDOMNode.nodeValue
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.Struct)]
+        set;
+    }
+    
+    extern IHTMLDOMNode IHTMLDOMNode.firstChild
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        get;
+    }
+    
+    extern IHTMLDOMNode IHTMLDOMNode.lastChild
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        get;
+    }
+    
+    extern IHTMLDOMNode IHTMLDOMNode.previousSibling
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        get;
+    }
+    
+    extern IHTMLDOMNode IHTMLDOMNode.nextSibling
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        get;
+    }
+    
+    extern object IHTMLDOMNode2.ownerDocument
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        get;
+    }
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    extern IHTMLDOMAttribute2? IHTMLElement5.getAttributeNode([In()] [MarshalAs(UnmanagedType.BStr)] string bstrName);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual new extern IHTMLDOMAttribute2 setAttributeNode([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLDOMAttribute2 pattr);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual new extern IHTMLDOMAttribute2 removeAttributeNode([In()] [MarshalAs(UnmanagedType.Interface)] IHTMLDOMAttribute2 pattr);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern bool IHTMLElement5.hasAttribute([In()] [MarshalAs(UnmanagedType.BStr)] string name);
+    
+    extern string IHTMLElement5.role
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern string IHTMLElement5.ariaBusy
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern string IHTMLElement5.ariaChecked
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern string IHTMLElement5.ariaDisabled
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern string IHTMLElement5.ariaExpanded
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern string IHTMLElement5.ariaHaspopup
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern string IHTMLElement5.ariaHidden
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern string IHTMLElement5.ariaInvalid
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern string IHTMLElement5.ariaMultiselectable
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern string IHTMLElement5.ariaPressed
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern string IHTMLElement5.ariaReadonly
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern string IHTMLElement5.ariaRequired
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern string IHTMLElement5.ariaSecret
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern string IHTMLElement5.ariaSelected
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    public virtual new extern object getAttribute([In()] [MarshalAs(UnmanagedType.BStr)] string strAttributeName);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern void setAttribute([In()] [MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In()] [MarshalAs(UnmanagedType.Struct)] object AttributeValue);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern bool removeAttribute([In()] [MarshalAs(UnmanagedType.BStr)] string strAttributeName);
+    
+    extern IHTMLAttributeCollection3 IHTMLElement5.attributes
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        get;
+    }
+    
+    extern string IHTMLElement5.ariaValuenow
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern short IHTMLElement5.ariaPosinset
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        set;
+    }
+    
+    extern short IHTMLElement5.ariaSetsize
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        set;
+    }
+    
+    extern short IHTMLElement5.ariaLevel
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        set;
+    }
+    
+    extern string IHTMLElement5.ariaValuemin
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern string IHTMLElement5.ariaValuemax
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern string IHTMLElement5.ariaControls
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern string IHTMLElement5.ariaDescribedby
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern string IHTMLElement5.ariaFlowto
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern string IHTMLElement5.ariaLabelledby
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern string IHTMLElement5.ariaActivedescendant
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern string IHTMLElement5.ariaOwns
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    extern bool IHTMLElement5.hasAttributes();
+    
+    extern string IHTMLElement5.ariaLive
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern string IHTMLElement5.ariaRelevant
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [TypeLibFunc(((short)(20)))]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(((short)(20)))]
+        [param: In()]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        set;
+    }
+    
+    extern object IHTMLDOMConstructor.constructor
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        [TypeLibFunc(((short)(64)))]
+        get;
+    }
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    public virtual new extern object LookupGetter([In()] [MarshalAs(UnmanagedType.BStr)] string propname);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    public virtual new extern object LookupSetter([In()] [MarshalAs(UnmanagedType.BStr)] string propname);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern void DefineGetter([In()] [MarshalAs(UnmanagedType.BStr)] string propname, [In()] [MarshalAs(UnmanagedType.Struct)] ref object pdispHandler);
+    
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual new extern void DefineSetter([In()] [MarshalAs(UnmanagedType.BStr)] string propname, [In()] [MarshalAs(UnmanagedType.Struct)] ref object pdispHandler);
+    
+    extern event HTMLElementEvents2_onhelpEventHandler? HTMLElementEvents2_Event.onhelp
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onclickEventHandler? HTMLElementEvents2_Event.onclick
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_ondblclickEventHandler? HTMLElementEvents2_Event.ondblclick
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onkeypressEventHandler? HTMLElementEvents2_Event.onkeypress
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onkeydownEventHandler? HTMLElementEvents2_Event.onkeydown
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onkeyupEventHandler? HTMLElementEvents2_Event.onkeyup
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onmouseoutEventHandler? HTMLElementEvents2_Event.onmouseout
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onmouseoverEventHandler? HTMLElementEvents2_Event.onmouseover
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onmousemoveEventHandler? HTMLElementEvents2_Event.onmousemove
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onmousedownEventHandler? HTMLElementEvents2_Event.onmousedown
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onmouseupEventHandler? HTMLElementEvents2_Event.onmouseup
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onselectstartEventHandler? HTMLElementEvents2_Event.onselectstart
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onfilterchangeEventHandler? HTMLElementEvents2_Event.onfilterchange
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_ondragstartEventHandler? HTMLElementEvents2_Event.ondragstart
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onbeforeupdateEventHandler? HTMLElementEvents2_Event.onbeforeupdate
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onafterupdateEventHandler? HTMLElementEvents2_Event.onafterupdate
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onerrorupdateEventHandler? HTMLElementEvents2_Event.onerrorupdate
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onrowexitEventHandler? HTMLElementEvents2_Event.onrowexit
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onrowenterEventHandler? HTMLElementEvents2_Event.onrowenter
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_ondatasetchangedEventHandler? HTMLElementEvents2_Event.ondatasetchanged
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_ondataavailableEventHandler? HTMLElementEvents2_Event.ondataavailable
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_ondatasetcompleteEventHandler? HTMLElementEvents2_Event.ondatasetcomplete
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onlosecaptureEventHandler? HTMLElementEvents2_Event.onlosecapture
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onpropertychangeEventHandler? HTMLElementEvents2_Event.onpropertychange
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onscrollEventHandler? HTMLElementEvents2_Event.onscroll
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onfocusEventHandler? HTMLElementEvents2_Event.onfocus
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onblurEventHandler? HTMLElementEvents2_Event.onblur
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onresizeEventHandler? HTMLElementEvents2_Event.onresize
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_ondragEventHandler? HTMLElementEvents2_Event.ondrag
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_ondragendEventHandler? HTMLElementEvents2_Event.ondragend
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_ondragenterEventHandler? HTMLElementEvents2_Event.ondragenter
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_ondragoverEventHandler? HTMLElementEvents2_Event.ondragover
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_ondragleaveEventHandler? HTMLElementEvents2_Event.ondragleave
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_ondropEventHandler? HTMLElementEvents2_Event.ondrop
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onbeforecutEventHandler? HTMLElementEvents2_Event.onbeforecut
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_oncutEventHandler? HTMLElementEvents2_Event.oncut
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onbeforecopyEventHandler? HTMLElementEvents2_Event.onbeforecopy
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_oncopyEventHandler? HTMLElementEvents2_Event.oncopy
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onbeforepasteEventHandler? HTMLElementEvents2_Event.onbeforepaste
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onpasteEventHandler? HTMLElementEvents2_Event.onpaste
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_oncontextmenuEventHandler? HTMLElementEvents2_Event.oncontextmenu
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onrowsdeleteEventHandler? HTMLElementEvents2_Event.onrowsdelete
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onrowsinsertedEventHandler? HTMLElementEvents2_Event.onrowsinserted
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_oncellchangeEventHandler? HTMLElementEvents2_Event.oncellchange
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onreadystatechangeEventHandler? HTMLElementEvents2_Event.onreadystatechange
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onlayoutcompleteEventHandler? HTMLElementEvents2_Event.onlayoutcomplete
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onpageEventHandler? HTMLElementEvents2_Event.onpage
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onmouseenterEventHandler? HTMLElementEvents2_Event.onmouseenter
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onmouseleaveEventHandler? HTMLElementEvents2_Event.onmouseleave
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onactivateEventHandler? HTMLElementEvents2_Event.onactivate
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_ondeactivateEventHandler? HTMLElementEvents2_Event.ondeactivate
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onbeforedeactivateEventHandler? HTMLElementEvents2_Event.onbeforedeactivate
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onbeforeactivateEventHandler? HTMLElementEvents2_Event.onbeforeactivate
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onfocusinEventHandler? HTMLElementEvents2_Event.onfocusin
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onfocusoutEventHandler? HTMLElementEvents2_Event.onfocusout
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onmoveEventHandler? HTMLElementEvents2_Event.onmove
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_oncontrolselectEventHandler? HTMLElementEvents2_Event.oncontrolselect
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onmovestartEventHandler? HTMLElementEvents2_Event.onmovestart
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onmoveendEventHandler? HTMLElementEvents2_Event.onmoveend
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onresizestartEventHandler? HTMLElementEvents2_Event.onresizestart
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onresizeendEventHandler? HTMLElementEvents2_Event.onresizeend
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+    
+    extern event HTMLElementEvents2_onmousewheelEventHandler? HTMLElementEvents2_Event.onmousewheel
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        add;
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        remove;
+    }
+}

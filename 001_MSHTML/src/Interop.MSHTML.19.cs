@@ -1,0 +1,606 @@
+namespace MSHTML
+{
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed partial class HTMLFrameSiteEvents2_SinkHelper
+    {
+        
+        public void ondragleave(IHTMLEventObj a)
+        {
+            if ((this.m_ondragleaveDelegate != null))
+            {
+                this.m_ondragleaveDelegate(a);
+            }
+        }
+        
+        public bool ondrop(IHTMLEventObj a)
+        {
+            if ((this.m_ondropDelegate != null))
+            {
+                return this.m_ondropDelegate(a);
+            }
+            return default(bool);
+        }
+        
+        public bool onbeforecut(IHTMLEventObj a)
+        {
+            if ((this.m_onbeforecutDelegate != null))
+            {
+                return this.m_onbeforecutDelegate(a);
+            }
+            return default(bool);
+        }
+        
+        public bool oncut(IHTMLEventObj a)
+        {
+            if ((this.m_oncutDelegate != null))
+            {
+                return this.m_oncutDelegate(a);
+            }
+            return default(bool);
+        }
+        
+        public bool onbeforecopy(IHTMLEventObj a)
+        {
+            if ((this.m_onbeforecopyDelegate != null))
+            {
+                return this.m_onbeforecopyDelegate(a);
+            }
+            return default(bool);
+        }
+        
+        public bool oncopy(IHTMLEventObj a)
+        {
+            if ((this.m_oncopyDelegate != null))
+            {
+                return this.m_oncopyDelegate(a);
+            }
+            return default(bool);
+        }
+        
+        public bool onbeforepaste(IHTMLEventObj a)
+        {
+            if ((this.m_onbeforepasteDelegate != null))
+            {
+                return this.m_onbeforepasteDelegate(a);
+            }
+            return default(bool);
+        }
+        
+        public bool onpaste(IHTMLEventObj a)
+        {
+            if ((this.m_onpasteDelegate != null))
+            {
+                return this.m_onpasteDelegate(a);
+            }
+            return default(bool);
+        }
+        
+        public bool oncontextmenu(IHTMLEventObj a)
+        {
+            if ((this.m_oncontextmenuDelegate != null))
+            {
+                return this.m_oncontextmenuDelegate(a);
+            }
+            return default(bool);
+        }
+        
+        public void onrowsdelete(IHTMLEventObj a)
+        {
+            if ((this.m_onrowsdeleteDelegate != null))
+            {
+                this.m_onrowsdeleteDelegate(a);
+            }
+        }
+        
+        public void onrowsinserted(IHTMLEventObj a)
+        {
+            if ((this.m_onrowsinsertedDelegate != null))
+            {
+                this.m_onrowsinsertedDelegate(a);
+            }
+        }
+        
+        public void oncellchange(IHTMLEventObj a)
+        {
+            if ((this.m_oncellchangeDelegate != null))
+            {
+                this.m_oncellchangeDelegate(a);
+            }
+        }
+        
+        public void onreadystatechange(IHTMLEventObj a)
+        {
+            if ((this.m_onreadystatechangeDelegate != null))
+            {
+                this.m_onreadystatechangeDelegate(a);
+            }
+        }
+        
+        public void onlayoutcomplete(IHTMLEventObj a)
+        {
+            if ((this.m_onlayoutcompleteDelegate != null))
+            {
+                this.m_onlayoutcompleteDelegate(a);
+            }
+        }
+        
+        public void onpage(IHTMLEventObj a)
+        {
+            if ((this.m_onpageDelegate != null))
+            {
+                this.m_onpageDelegate(a);
+            }
+        }
+        
+        public void onmouseenter(IHTMLEventObj a)
+        {
+            if ((this.m_onmouseenterDelegate != null))
+            {
+                this.m_onmouseenterDelegate(a);
+            }
+        }
+        
+        public void onmouseleave(IHTMLEventObj a)
+        {
+            if ((this.m_onmouseleaveDelegate != null))
+            {
+                this.m_onmouseleaveDelegate(a);
+            }
+        }
+        
+        public void onactivate(IHTMLEventObj a)
+        {
+            if ((this.m_onactivateDelegate != null))
+            {
+                this.m_onactivateDelegate(a);
+            }
+        }
+        
+        public void ondeactivate(IHTMLEventObj a)
+        {
+            if ((this.m_ondeactivateDelegate != null))
+            {
+                this.m_ondeactivateDelegate(a);
+            }
+        }
+        
+        public bool onbeforedeactivate(IHTMLEventObj a)
+        {
+            if ((this.m_onbeforedeactivateDelegate != null))
+            {
+                return this.m_onbeforedeactivateDelegate(a);
+            }
+            return default(bool);
+        }
+        
+        public bool onbeforeactivate(IHTMLEventObj a)
+        {
+            if ((this.m_onbeforeactivateDelegate != null))
+            {
+                return this.m_onbeforeactivateDelegate(a);
+            }
+            return default(bool);
+        }
+        
+        public void onfocusin(IHTMLEventObj a)
+        {
+            if ((this.m_onfocusinDelegate != null))
+            {
+                this.m_onfocusinDelegate(a);
+            }
+        }
+        
+        public void onfocusout(IHTMLEventObj a)
+        {
+            if ((this.m_onfocusoutDelegate != null))
+            {
+                this.m_onfocusoutDelegate(a);
+            }
+        }
+        
+        public void onmove(IHTMLEventObj a)
+        {
+            if ((this.m_onmoveDelegate != null))
+            {
+                this.m_onmoveDelegate(a);
+            }
+        }
+        
+        public bool oncontrolselect(IHTMLEventObj a)
+        {
+            if ((this.m_oncontrolselectDelegate != null))
+            {
+                return this.m_oncontrolselectDelegate(a);
+            }
+            return default(bool);
+        }
+        
+        public bool onmovestart(IHTMLEventObj a)
+        {
+            if ((this.m_onmovestartDelegate != null))
+            {
+                return this.m_onmovestartDelegate(a);
+            }
+            return default(bool);
+        }
+        
+        public void onmoveend(IHTMLEventObj a)
+        {
+            if ((this.m_onmoveendDelegate != null))
+            {
+                this.m_onmoveendDelegate(a);
+            }
+        }
+        
+        public bool onresizestart(IHTMLEventObj a)
+        {
+            if ((this.m_onresizestartDelegate != null))
+            {
+                return this.m_onresizestartDelegate(a);
+            }
+            return default(bool);
+        }
+        
+        public void onresizeend(IHTMLEventObj a)
+        {
+            if ((this.m_onresizeendDelegate != null))
+            {
+                this.m_onresizeendDelegate(a);
+            }
+        }
+        
+        public bool onmousewheel(IHTMLEventObj a)
+        {
+            if ((this.m_onmousewheelDelegate != null))
+            {
+                return this.m_onmousewheelDelegate(a);
+            }
+            return default(bool);
+        }
+        
+        public void onload(IHTMLEventObj a)
+        {
+            if ((this.m_onloadDelegate != null))
+            {
+                this.m_onloadDelegate(a);
+            }
+        }
+        
+        public bool onhelp(IHTMLEventObj a)
+        {
+            if ((this.m_onhelpDelegate != null))
+            {
+                return this.m_onhelpDelegate(a);
+            }
+            return default(bool);
+        }
+        
+        public bool onclick(IHTMLEventObj a)
+        {
+            if ((this.m_onclickDelegate != null))
+            {
+                return this.m_onclickDelegate(a);
+            }
+            return default(bool);
+        }
+        
+        public bool ondblclick(IHTMLEventObj a)
+        {
+            if ((this.m_ondblclickDelegate != null))
+            {
+                return this.m_ondblclickDelegate(a);
+            }
+            return default(bool);
+        }
+        
+        public bool onkeypress(IHTMLEventObj a)
+        {
+            if ((this.m_onkeypressDelegate != null))
+            {
+                return this.m_onkeypressDelegate(a);
+            }
+            return default(bool);
+        }
+        
+        public void onkeydown(IHTMLEventObj a)
+        {
+            if ((this.m_onkeydownDelegate != null))
+            {
+                this.m_onkeydownDelegate(a);
+            }
+        }
+        
+        public void onkeyup(IHTMLEventObj a)
+        {
+            if ((this.m_onkeyupDelegate != null))
+            {
+                this.m_onkeyupDelegate(a);
+            }
+        }
+        
+        public void onmouseout(IHTMLEventObj a)
+        {
+            if ((this.m_onmouseoutDelegate != null))
+            {
+                this.m_onmouseoutDelegate(a);
+            }
+        }
+        
+        public void onmouseover(IHTMLEventObj a)
+        {
+            if ((this.m_onmouseoverDelegate != null))
+            {
+                this.m_onmouseoverDelegate(a);
+            }
+        }
+        
+        public void onmousemove(IHTMLEventObj a)
+        {
+            if ((this.m_onmousemoveDelegate != null))
+            {
+                this.m_onmousemoveDelegate(a);
+            }
+        }
+        
+        public void onmousedown(IHTMLEventObj a)
+        {
+            if ((this.m_onmousedownDelegate != null))
+            {
+                this.m_onmousedownDelegate(a);
+            }
+        }
+        
+        public void onmouseup(IHTMLEventObj a)
+        {
+            if ((this.m_onmouseupDelegate != null))
+            {
+                this.m_onmouseupDelegate(a);
+            }
+        }
+        
+        public bool onselectstart(IHTMLEventObj a)
+        {
+            if ((this.m_onselectstartDelegate != null))
+            {
+                return this.m_onselectstartDelegate(a);
+            }
+            return default(bool);
+        }
+        
+        public void onfilterchange(IHTMLEventObj a)
+        {
+            if ((this.m_onfilterchangeDelegate != null))
+            {
+                this.m_onfilterchangeDelegate(a);
+            }
+        }
+        
+        public bool ondragstart(IHTMLEventObj a)
+        {
+            if ((this.m_ondragstartDelegate != null))
+            {
+                return this.m_ondragstartDelegate(a);
+            }
+            return default(bool);
+        }
+        
+        public bool onbeforeupdate(IHTMLEventObj a)
+        {
+            if ((this.m_onbeforeupdateDelegate != null))
+            {
+                return this.m_onbeforeupdateDelegate(a);
+            }
+            return default(bool);
+        }
+        
+        public void onafterupdate(IHTMLEventObj a)
+        {
+            if ((this.m_onafterupdateDelegate != null))
+            {
+                this.m_onafterupdateDelegate(a);
+            }
+        }
+        
+        public bool onerrorupdate(IHTMLEventObj a)
+        {
+            if ((this.m_onerrorupdateDelegate != null))
+            {
+                return this.m_onerrorupdateDelegate(a);
+            }
+            return default(bool);
+        }
+        
+        public bool onrowexit(IHTMLEventObj a)
+        {
+            if ((this.m_onrowexitDelegate != null))
+            {
+                return this.m_onrowexitDelegate(a);
+            }
+            return default(bool);
+        }
+        
+        public void onrowenter(IHTMLEventObj a)
+        {
+            if ((this.m_onrowenterDelegate != null))
+            {
+                this.m_onrowenterDelegate(a);
+            }
+        }
+        
+        public void ondatasetchanged(IHTMLEventObj a)
+        {
+            if ((this.m_ondatasetchangedDelegate != null))
+            {
+                this.m_ondatasetchangedDelegate(a);
+            }
+        }
+        
+        public void ondataavailable(IHTMLEventObj a)
+        {
+            if ((this.m_ondataavailableDelegate != null))
+            {
+                this.m_ondataavailableDelegate(a);
+            }
+        }
+        
+        public void ondatasetcomplete(IHTMLEventObj a)
+        {
+            if ((this.m_ondatasetcompleteDelegate != null))
+            {
+                this.m_ondatasetcompleteDelegate(a);
+            }
+        }
+        
+        public void onlosecapture(IHTMLEventObj a)
+        {
+            if ((this.m_onlosecaptureDelegate != null))
+            {
+                this.m_onlosecaptureDelegate(a);
+            }
+        }
+        
+        public void onpropertychange(IHTMLEventObj a)
+        {
+            if ((this.m_onpropertychangeDelegate != null))
+            {
+                this.m_onpropertychangeDelegate(a);
+            }
+        }
+        
+        public void onscroll(IHTMLEventObj a)
+        {
+            if ((this.m_onscrollDelegate != null))
+            {
+                this.m_onscrollDelegate(a);
+            }
+        }
+        
+        public void onfocus(IHTMLEventObj a)
+        {
+            if ((this.m_onfocusDelegate != null))
+            {
+                this.m_onfocusDelegate(a);
+            }
+        }
+        
+        public void onblur(IHTMLEventObj a)
+        {
+            if ((this.m_onblurDelegate != null))
+            {
+                this.m_onblurDelegate(a);
+            }
+        }
+        
+        public void onresize(IHTMLEventObj a)
+        {
+            if ((this.m_onresizeDelegate != null))
+            {
+                this.m_onresizeDelegate(a);
+            }
+        }
+        
+        public bool ondrag(IHTMLEventObj a)
+        {
+            if ((this.m_ondragDelegate != null))
+            {
+                return this.m_ondragDelegate(a);
+            }
+            return default(bool);
+        }
+        
+        public void ondragend(IHTMLEventObj a)
+        {
+            if ((this.m_ondragendDelegate != null))
+            {
+                this.m_ondragendDelegate(a);
+            }
+        }
+        
+        public bool ondragenter(IHTMLEventObj a)
+        {
+            if ((this.m_ondragenterDelegate != null))
+            {
+                return this.m_ondragenterDelegate(a);
+            }
+            return default(bool);
+        }
+        
+        public bool ondragover(IHTMLEventObj a)
+        {
+            if ((this.m_ondragoverDelegate != null))
+            {
+                return this.m_ondragoverDelegate(a);
+            }
+            return default(bool);
+        }
+        
+        internal HTMLFrameSiteEvents2_SinkHelper()
+        {
+            this.m_dwCookie = 0;
+            this.m_ondragleaveDelegate = null;
+            this.m_ondropDelegate = null;
+            this.m_onbeforecutDelegate = null;
+            this.m_oncutDelegate = null;
+            this.m_onbeforecopyDelegate = null;
+            this.m_oncopyDelegate = null;
+            this.m_onbeforepasteDelegate = null;
+            this.m_onpasteDelegate = null;
+            this.m_oncontextmenuDelegate = null;
+            this.m_onrowsdeleteDelegate = null;
+            this.m_onrowsinsertedDelegate = null;
+            this.m_oncellchangeDelegate = null;
+            this.m_onreadystatechangeDelegate = null;
+            this.m_onlayoutcompleteDelegate = null;
+            this.m_onpageDelegate = null;
+            this.m_onmouseenterDelegate = null;
+            this.m_onmouseleaveDelegate = null;
+            this.m_onactivateDelegate = null;
+            this.m_ondeactivateDelegate = null;
+            this.m_onbeforedeactivateDelegate = null;
+            this.m_onbeforeactivateDelegate = null;
+            this.m_onfocusinDelegate = null;
+            this.m_onfocusoutDelegate = null;
+            this.m_onmoveDelegate = null;
+            this.m_oncontrolselectDelegate = null;
+            this.m_onmovestartDelegate = null;
+            this.m_onmoveendDelegate = null;
+            this.m_onresizestartDelegate = null;
+            this.m_onresizeendDelegate = null;
+            this.m_onmousewheelDelegate = null;
+            this.m_onloadDelegate = null;
+            this.m_onhelpDelegate = null;
+            this.m_onclickDelegate = null;
+            this.m_ondblclickDelegate = null;
+            this.m_onkeypressDelegate = null;
+            this.m_onkeydownDelegate = null;
+            this.m_onkeyupDelegate = null;
+            this.m_onmouseoutDelegate = null;
+            this.m_onmouseoverDelegate = null;
+            this.m_onmousemoveDelegate = null;
+            this.m_onmousedownDelegate = null;
+            this.m_onmouseupDelegate = null;
+            this.m_onselectstartDelegate = null;
+            this.m_onfilterchangeDelegate = null;
+            this.m_ondragstartDelegate = null;
+            this.m_onbeforeupdateDelegate = null;
+            this.m_onafterupdateDelegate = null;
+            this.m_onerrorupdateDelegate = null;
+            this.m_onrowexitDelegate = null;
+            this.m_onrowenterDelegate = null;
+            this.m_ondatasetchangedDelegate = null;
+            this.m_ondataavailableDelegate = null;
+            this.m_ondatasetcompleteDelegate = null;
+            this.m_onlosecaptureDelegate = null;
+            this.m_onpropertychangeDelegate = null;
+            this.m_onscrollDelegate = null;
+            this.m_onfocusDelegate = null;
+            this.m_onblurDelegate = null;
+            this.m_onresizeDelegate = null;
+            this.m_ondragDelegate = null;
+            this.m_ondragendDelegate = null;
+            this.m_ondragenterDelegate = null;
+            this.m_ondragoverDelegate = null;
+        }
+    }
+}
