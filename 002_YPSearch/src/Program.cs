@@ -8,7 +8,7 @@ namespace YPSearch {
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);
 			Utils.AppInit();
-			Application.Run(new ScrapingForm());
+			Application.Run(new SearchForm());
 		}
 	}
 }

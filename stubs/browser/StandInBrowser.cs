@@ -20,11 +20,14 @@ namespace YPSearch {
 		public event EventHandler DocumentCompleted;
 
 		public void Navigate(string url) {
-			_Url = new Uri(url);
-			string html;
-			using (WebResponse response = WebRequest.Create(_Url).GetResponse()) {
-				using (StreamReader reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8)) {
-					html = reader.ReadToEnd();
+			// like the browser, an empty address loads a blank page
+			_Url = new Uri(url == "" ? "about:blank" : url);
+			string html = "";
+			if (_Url.Scheme != "about") {
+				using (WebResponse response = WebRequest.Create(_Url).GetResponse()) {
+					using (StreamReader reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8)) {
+						html = reader.ReadToEnd();
+					}
 				}
 			}
 			_Engine = new Engine();
@@ -41,6 +44,10 @@ namespace YPSearch {
 
 		public object InvokeScript(string name, object[] args) {
 			_PendingUrl = null;
+			// a function the page doesn't define gives null, as in the browser
+			if (_Engine.GetValue(name).IsUndefined()) {
+				return null;
+			}
 			object ret = _Engine.Invoke(name, args ?? new object[0]).ToObject();
 			if (_PendingUrl != null) {
 				Navigate(_PendingUrl);

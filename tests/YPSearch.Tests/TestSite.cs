@@ -1,0 +1,53 @@
+// Test helper: starts the stand-in site (stubs/site/server.py) on a free port of this machine with
+// data of the test's own, and points the program's web requests at it as their proxy.
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Windows.Forms;
+using Newtonsoft.Json.Linq;
+
+namespace YPSearch.Tests {
+	public class TestSite : IDisposable {
+		Process _Process;
+
+		public static TestSite Start(params JObject[] members) {
+			return Start(true, new JArray(), members);
+		}
+
+		public static TestSite Start(bool loggedIn, JArray mails, params JObject[] members) {
+			string data = Path.Combine(Path.GetTempPath(), "ypsearch-test-site.json");
+			File.WriteAllText(data, new JObject { { "logged_in", loggedIn }, { "page_size", 2 }, { "members", new JArray(members) }, { "mails", mails } }.ToString());
+			string server = Path.Combine(Application.StartupPath, "../../../../../stubs/site/server.py");
+			ProcessStartInfo info = new ProcessStartInfo("python3", string.Format("\"{0}\" --port 0 --data \"{1}\"", server, data));
+			info.UseShellExecute = false;
+			info.RedirectStandardOutput = true;
+			info.RedirectStandardError = true;
+			TestSite site = new TestSite();
+			site._Process = Process.Start(info);
+			site._Process.ErrorDataReceived += (sender, e) => { };
+			site._Process.BeginErrorReadLine();
+			string port = site._Process.StandardOutput.ReadLine().Split(' ')[2];
+			WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + port);
+			return site;
+		}
+
+		public void Dispose() {
+			_Process.Kill();
+			_Process.WaitForExit();
+		}
+
+		public static JObject Member(string id, string location, int age, int gender, int photos, string activity = "3日間以内") {
+			return new JObject { { "id", id }, { "name", "花子" }, { "age", age }, { "gender", gender }, { "location", location }, { "activity", activity }, { "photos", photos } };
+		}
+
+		public static JObject Profile(string id, string location) {
+			return new JObject { { "name", "花子" }, { "age", 30 }, { "location", location }, { "activity", "3日間以内" }, { "photo_urls", "" }, { "id", id } };
+		}
+
+		public static void ClearDatabase() {
+			DB.BeginSearch("DELETE FROM profiles").Close();
+			DB.BeginSearch("DELETE FROM photos").Close();
+		}
+	}
+}
