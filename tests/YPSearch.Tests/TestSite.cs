@@ -45,6 +45,45 @@ namespace YPSearch.Tests {
 			return new JObject { { "name", "花子" }, { "age", 30 }, { "location", location }, { "activity", "3日間以内" }, { "photo_urls", "" }, { "id", id } };
 		}
 
+		// Runs the message loop of this thread until the condition holds, as the program's own loop would.
+		public static void Pump(Func<bool> until) {
+			DateTime end = DateTime.Now.AddSeconds(60);
+			while (!until()) {
+				if (DateTime.Now > end) {
+					throw new TimeoutException();
+				}
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(10);
+			}
+		}
+
+		public static T Find<T>(Form form, string name) where T : Control {
+			return (T)form.Controls.Find(name, true)[0];
+		}
+
+		// Opens the main window, opens ScrapingForm through its button with the settings given, presses
+		// Start and waits until the run has ended; returns the log. Closing ScrapingForm shows SearchForm.
+		public static string Scrape(SearchForm searchForm, JObject settings) {
+			AppConfig.Config = settings;
+			AppConfig.Config["low_priority"] = false;
+			searchForm.Show();
+			Find<Button>(searchForm, "scrapingButton").PerformClick();
+			Form scrapingForm = Application.OpenForms["ScrapingForm"];
+			Button start = Find<Button>(scrapingForm, "startButton");
+			Pump(() => start.Visible);
+			start.PerformClick();
+			Pump(() => start.Text == "開始");
+			string log = Find<TextBox>(scrapingForm, "logTextBox").Text;
+			scrapingForm.Close();
+			return log;
+		}
+
+		public static long Count(string query) {
+			using (System.Data.SQLite.SQLiteDataReader reader = DB.BeginSearch(query)) {
+				return (long)DB.FetchSearch(reader)["n"];
+			}
+		}
+
 		public static void ClearDatabase() {
 			DB.BeginSearch("DELETE FROM profiles").Close();
 			DB.BeginSearch("DELETE FROM photos").Close();
