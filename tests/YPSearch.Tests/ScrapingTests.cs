@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
@@ -51,5 +53,93 @@ namespace YPSearch.Tests {
 			Assert.That(DB.GetProfileValue("personals-1600000000-5", "location_num"), Is.EqualTo(DB.GetLocationIndex("大阪府大阪市")));
 			Assert.That(TestSite.Count("SELECT COUNT(*) AS n FROM photos WHERE id = 'personals-1600000000-1'"), Is.EqualTo(2));
 		}
-	}
+	
+		[Test]
+		public void RunWhileLoggedOutStoresNothing() {
+			using (TestSite.Start(false, new JArray(), TestSite.Member("personals-1600000000-1", "東京都23区", 25, 1, 0)))
+			using (SearchForm searchForm = new SearchForm()) {
+				Assert.That(TestSite.Scrape(searchForm, Settings("東京都23区", 0, true)), Is.EqualTo("ログインしてから再度開始して下さい"));
+			}
+			Assert.That(TestSite.Count("SELECT COUNT(*) AS n FROM profiles"), Is.EqualTo(0));
+		}
+
+		[Test]
+		public void SkipModesSkipStoredProfilesByReadAndHidden() {
+			string[] ids = { "personals-1600000000-1", "personals-1600000000-2", "personals-1600000000-3", "personals-1600000000-4" };
+			// stored as: neither, read, hidden, read and hidden; fetched again when the name comes back from the site
+			string[] expected = { "1234", "", "13", "12", "123" };
+			using (TestSite.Start(ids.Select(id => TestSite.Member(id, "東京都23区", 25, 1, 0)).ToArray()))
+			using (SearchForm searchForm = new SearchForm()) {
+				for (int mode = 0; mode <= 4; mode++) {
+					for (int i = 0; i < ids.Length; i++) {
+						JObject old = TestSite.Profile(ids[i], "東京都23区");
+						old["name"] = "old";
+						DB.SaveProfile(old);
+						DB.UpdateProfile("read", ids[i], i == 1 || i == 3);
+						DB.UpdateProfile("hidden", ids[i], i == 2 || i == 3);
+					}
+					Assert.That(TestSite.Scrape(searchForm, Settings("東京都23区", mode, false)), Is.EqualTo("完了"));
+					string fetched = string.Concat(ids.Where(id => (string)DB.GetProfileValue(id, "name") == "花子").Select(id => id.Substring(id.Length - 1)));
+					Assert.That(fetched, Is.EqualTo(expected[mode]), "mode " + mode);
+				}
+			}
+		}
+
+		[Test]
+		public void StartWithoutLocationAsksForOne() {
+			using (SearchForm searchForm = new SearchForm()) {
+				AppConfig.Config = Settings("", 0, false);
+				searchForm.Show();
+				TestSite.Find<Button>(searchForm, "scrapingButton").PerformClick();
+				Form scrapingForm = Application.OpenForms["ScrapingForm"];
+				Button start = TestSite.Find<Button>(scrapingForm, "startButton");
+				string message = null;
+				System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+				timer.Tick += (sender, e) => {
+					// the message box is a form of its own; its text is one of its string fields
+					foreach (Form form in Application.OpenForms) {
+						if (form.Modal) {
+							foreach (FieldInfo field in form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)) {
+								if (field.FieldType == typeof(string) && field.GetValue(form) != null) {
+									message = message ?? ((string)field.GetValue(form) == "地域を選択して下さい" ? "地域を選択して下さい" : null);
+								}
+							}
+							form.Close();
+							return;
+						}
+					}
+				};
+				timer.Start();
+				start.PerformClick();
+				timer.Stop();
+				Assert.That(message, Is.EqualTo("地域を選択して下さい"));
+				Assert.That(start.Text, Is.EqualTo("開始"));
+				scrapingForm.Close();
+			}
+		}
+
+		[Test]
+		public void CancelEndsABlockedRunThroughItsFinally() {
+			using (Form form = new Form())
+			using (WebBrowser browser = new WebBrowser()) {
+				form.Controls.Add(browser);
+				form.Show();
+				WebBrowserWorker worker = new WebBrowserWorker(browser);
+				bool started = false, finished = false, ended = false;
+				worker.Run(() => {
+					try {
+						started = true;
+						Thread.Sleep(Timeout.Infinite);
+						finished = true;
+					} finally {
+						ended = true;
+					}
+				});
+				TestSite.Pump(() => started);
+				worker.Cancel();
+				TestSite.Pump(() => ended);
+				Assert.That(finished, Is.False);
+			}
+		}
+}
 }
