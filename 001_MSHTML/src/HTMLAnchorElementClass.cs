@@ -2624,501 +2624,191 @@ namespace MSHTML
             set;
         }
 
-        extern event HTMLAnchorEvents2_onhelpEventHandler HTMLAnchorEvents2_Event.onhelp
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onhelpEventHandler onhelp;
 
-        extern event HTMLAnchorEvents2_onclickEventHandler HTMLAnchorEvents2_Event.onclick
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onclickEventHandler onclick;
 
-        extern event HTMLAnchorEvents2_ondblclickEventHandler HTMLAnchorEvents2_Event.ondblclick
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_ondblclickEventHandler ondblclick;
 
-        extern event HTMLAnchorEvents2_onkeypressEventHandler HTMLAnchorEvents2_Event.onkeypress
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onkeypressEventHandler onkeypress;
 
-        extern event HTMLAnchorEvents2_onkeydownEventHandler HTMLAnchorEvents2_Event.onkeydown
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onkeydownEventHandler onkeydown;
 
-        extern event HTMLAnchorEvents2_onkeyupEventHandler HTMLAnchorEvents2_Event.onkeyup
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onkeyupEventHandler onkeyup;
 
-        extern event HTMLAnchorEvents2_onmouseoutEventHandler HTMLAnchorEvents2_Event.onmouseout
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onmouseoutEventHandler onmouseout;
 
-        extern event HTMLAnchorEvents2_onmouseoverEventHandler HTMLAnchorEvents2_Event.onmouseover
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onmouseoverEventHandler onmouseover;
 
-        extern event HTMLAnchorEvents2_onmousemoveEventHandler HTMLAnchorEvents2_Event.onmousemove
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onmousemoveEventHandler onmousemove;
 
-        extern event HTMLAnchorEvents2_onmousedownEventHandler HTMLAnchorEvents2_Event.onmousedown
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onmousedownEventHandler onmousedown;
 
-        extern event HTMLAnchorEvents2_onmouseupEventHandler HTMLAnchorEvents2_Event.onmouseup
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onmouseupEventHandler onmouseup;
 
-        extern event HTMLAnchorEvents2_onselectstartEventHandler HTMLAnchorEvents2_Event.onselectstart
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onselectstartEventHandler onselectstart;
 
-        extern event HTMLAnchorEvents2_onfilterchangeEventHandler HTMLAnchorEvents2_Event.onfilterchange
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onfilterchangeEventHandler onfilterchange;
 
-        extern event HTMLAnchorEvents2_ondragstartEventHandler HTMLAnchorEvents2_Event.ondragstart
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_ondragstartEventHandler ondragstart;
 
-        extern event HTMLAnchorEvents2_onbeforeupdateEventHandler HTMLAnchorEvents2_Event.onbeforeupdate
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onbeforeupdateEventHandler onbeforeupdate;
 
-        extern event HTMLAnchorEvents2_onafterupdateEventHandler HTMLAnchorEvents2_Event.onafterupdate
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onafterupdateEventHandler onafterupdate;
 
-        extern event HTMLAnchorEvents2_onerrorupdateEventHandler HTMLAnchorEvents2_Event.onerrorupdate
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onerrorupdateEventHandler onerrorupdate;
 
-        extern event HTMLAnchorEvents2_onrowexitEventHandler HTMLAnchorEvents2_Event.onrowexit
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onrowexitEventHandler onrowexit;
 
-        extern event HTMLAnchorEvents2_onrowenterEventHandler HTMLAnchorEvents2_Event.onrowenter
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onrowenterEventHandler onrowenter;
 
-        extern event HTMLAnchorEvents2_ondatasetchangedEventHandler HTMLAnchorEvents2_Event.ondatasetchanged
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_ondatasetchangedEventHandler ondatasetchanged;
 
-        extern event HTMLAnchorEvents2_ondataavailableEventHandler HTMLAnchorEvents2_Event.ondataavailable
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_ondataavailableEventHandler ondataavailable;
 
-        extern event HTMLAnchorEvents2_ondatasetcompleteEventHandler HTMLAnchorEvents2_Event.ondatasetcomplete
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_ondatasetcompleteEventHandler ondatasetcomplete;
 
-        extern event HTMLAnchorEvents2_onlosecaptureEventHandler HTMLAnchorEvents2_Event.onlosecapture
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onlosecaptureEventHandler onlosecapture;
 
-        extern event HTMLAnchorEvents2_onpropertychangeEventHandler HTMLAnchorEvents2_Event.onpropertychange
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onpropertychangeEventHandler onpropertychange;
 
-        extern event HTMLAnchorEvents2_onscrollEventHandler HTMLAnchorEvents2_Event.onscroll
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onscrollEventHandler onscroll;
 
-        extern event HTMLAnchorEvents2_onfocusEventHandler HTMLAnchorEvents2_Event.onfocus
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onfocusEventHandler onfocus;
 
-        extern event HTMLAnchorEvents2_onblurEventHandler HTMLAnchorEvents2_Event.onblur
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onblurEventHandler onblur;
 
-        extern event HTMLAnchorEvents2_onresizeEventHandler HTMLAnchorEvents2_Event.onresize
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onresizeEventHandler onresize;
 
-        extern event HTMLAnchorEvents2_ondragEventHandler HTMLAnchorEvents2_Event.ondrag
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_ondragEventHandler ondrag;
 
-        extern event HTMLAnchorEvents2_ondragendEventHandler HTMLAnchorEvents2_Event.ondragend
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_ondragendEventHandler ondragend;
 
-        extern event HTMLAnchorEvents2_ondragenterEventHandler HTMLAnchorEvents2_Event.ondragenter
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_ondragenterEventHandler ondragenter;
 
-        extern event HTMLAnchorEvents2_ondragoverEventHandler HTMLAnchorEvents2_Event.ondragover
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_ondragoverEventHandler ondragover;
 
-        extern event HTMLAnchorEvents2_ondragleaveEventHandler HTMLAnchorEvents2_Event.ondragleave
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_ondragleaveEventHandler ondragleave;
 
-        extern event HTMLAnchorEvents2_ondropEventHandler HTMLAnchorEvents2_Event.ondrop
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_ondropEventHandler ondrop;
 
-        extern event HTMLAnchorEvents2_onbeforecutEventHandler HTMLAnchorEvents2_Event.onbeforecut
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onbeforecutEventHandler onbeforecut;
 
-        extern event HTMLAnchorEvents2_oncutEventHandler HTMLAnchorEvents2_Event.oncut
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_oncutEventHandler oncut;
 
-        extern event HTMLAnchorEvents2_onbeforecopyEventHandler HTMLAnchorEvents2_Event.onbeforecopy
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onbeforecopyEventHandler onbeforecopy;
 
-        extern event HTMLAnchorEvents2_oncopyEventHandler HTMLAnchorEvents2_Event.oncopy
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_oncopyEventHandler oncopy;
 
-        extern event HTMLAnchorEvents2_onbeforepasteEventHandler HTMLAnchorEvents2_Event.onbeforepaste
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onbeforepasteEventHandler onbeforepaste;
 
-        extern event HTMLAnchorEvents2_onpasteEventHandler HTMLAnchorEvents2_Event.onpaste
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onpasteEventHandler onpaste;
 
-        extern event HTMLAnchorEvents2_oncontextmenuEventHandler HTMLAnchorEvents2_Event.oncontextmenu
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_oncontextmenuEventHandler oncontextmenu;
 
-        extern event HTMLAnchorEvents2_onrowsdeleteEventHandler HTMLAnchorEvents2_Event.onrowsdelete
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onrowsdeleteEventHandler onrowsdelete;
 
-        extern event HTMLAnchorEvents2_onrowsinsertedEventHandler HTMLAnchorEvents2_Event.onrowsinserted
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onrowsinsertedEventHandler onrowsinserted;
 
-        extern event HTMLAnchorEvents2_oncellchangeEventHandler HTMLAnchorEvents2_Event.oncellchange
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_oncellchangeEventHandler oncellchange;
 
-        extern event HTMLAnchorEvents2_onreadystatechangeEventHandler HTMLAnchorEvents2_Event.onreadystatechange
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onreadystatechangeEventHandler onreadystatechange;
 
-        extern event HTMLAnchorEvents2_onlayoutcompleteEventHandler HTMLAnchorEvents2_Event.onlayoutcomplete
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onlayoutcompleteEventHandler onlayoutcomplete;
 
-        extern event HTMLAnchorEvents2_onpageEventHandler HTMLAnchorEvents2_Event.onpage
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onpageEventHandler onpage;
 
-        extern event HTMLAnchorEvents2_onmouseenterEventHandler HTMLAnchorEvents2_Event.onmouseenter
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onmouseenterEventHandler onmouseenter;
 
-        extern event HTMLAnchorEvents2_onmouseleaveEventHandler HTMLAnchorEvents2_Event.onmouseleave
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onmouseleaveEventHandler onmouseleave;
 
-        extern event HTMLAnchorEvents2_onactivateEventHandler HTMLAnchorEvents2_Event.onactivate
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onactivateEventHandler onactivate;
 
-        extern event HTMLAnchorEvents2_ondeactivateEventHandler HTMLAnchorEvents2_Event.ondeactivate
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_ondeactivateEventHandler ondeactivate;
 
-        extern event HTMLAnchorEvents2_onbeforedeactivateEventHandler HTMLAnchorEvents2_Event.onbeforedeactivate
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onbeforedeactivateEventHandler onbeforedeactivate;
 
-        extern event HTMLAnchorEvents2_onbeforeactivateEventHandler HTMLAnchorEvents2_Event.onbeforeactivate
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onbeforeactivateEventHandler onbeforeactivate;
 
-        extern event HTMLAnchorEvents2_onfocusinEventHandler HTMLAnchorEvents2_Event.onfocusin
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onfocusinEventHandler onfocusin;
 
-        extern event HTMLAnchorEvents2_onfocusoutEventHandler HTMLAnchorEvents2_Event.onfocusout
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onfocusoutEventHandler onfocusout;
 
-        extern event HTMLAnchorEvents2_onmoveEventHandler HTMLAnchorEvents2_Event.onmove
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onmoveEventHandler onmove;
 
-        extern event HTMLAnchorEvents2_oncontrolselectEventHandler HTMLAnchorEvents2_Event.oncontrolselect
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_oncontrolselectEventHandler oncontrolselect;
 
-        extern event HTMLAnchorEvents2_onmovestartEventHandler HTMLAnchorEvents2_Event.onmovestart
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onmovestartEventHandler onmovestart;
 
-        extern event HTMLAnchorEvents2_onmoveendEventHandler HTMLAnchorEvents2_Event.onmoveend
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onmoveendEventHandler onmoveend;
 
-        extern event HTMLAnchorEvents2_onresizestartEventHandler HTMLAnchorEvents2_Event.onresizestart
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onresizestartEventHandler onresizestart;
 
-        extern event HTMLAnchorEvents2_onresizeendEventHandler HTMLAnchorEvents2_Event.onresizeend
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onresizeendEventHandler onresizeend;
 
-        extern event HTMLAnchorEvents2_onmousewheelEventHandler HTMLAnchorEvents2_Event.onmousewheel
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLAnchorEvents2_onmousewheelEventHandler onmousewheel;
 
     }
 }

@@ -2312,500 +2312,190 @@ namespace MSHTML
             get;
         }
 
-        extern event HTMLLabelEvents2_onhelpEventHandler HTMLLabelEvents2_Event.onhelp
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onhelpEventHandler onhelp;
 
-        extern event HTMLLabelEvents2_onclickEventHandler HTMLLabelEvents2_Event.onclick
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onclickEventHandler onclick;
 
-        extern event HTMLLabelEvents2_ondblclickEventHandler HTMLLabelEvents2_Event.ondblclick
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_ondblclickEventHandler ondblclick;
 
-        extern event HTMLLabelEvents2_onkeypressEventHandler HTMLLabelEvents2_Event.onkeypress
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onkeypressEventHandler onkeypress;
 
-        extern event HTMLLabelEvents2_onkeydownEventHandler HTMLLabelEvents2_Event.onkeydown
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onkeydownEventHandler onkeydown;
 
-        extern event HTMLLabelEvents2_onkeyupEventHandler HTMLLabelEvents2_Event.onkeyup
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onkeyupEventHandler onkeyup;
 
-        extern event HTMLLabelEvents2_onmouseoutEventHandler HTMLLabelEvents2_Event.onmouseout
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onmouseoutEventHandler onmouseout;
 
-        extern event HTMLLabelEvents2_onmouseoverEventHandler HTMLLabelEvents2_Event.onmouseover
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onmouseoverEventHandler onmouseover;
 
-        extern event HTMLLabelEvents2_onmousemoveEventHandler HTMLLabelEvents2_Event.onmousemove
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onmousemoveEventHandler onmousemove;
 
-        extern event HTMLLabelEvents2_onmousedownEventHandler HTMLLabelEvents2_Event.onmousedown
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onmousedownEventHandler onmousedown;
 
-        extern event HTMLLabelEvents2_onmouseupEventHandler HTMLLabelEvents2_Event.onmouseup
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onmouseupEventHandler onmouseup;
 
-        extern event HTMLLabelEvents2_onselectstartEventHandler HTMLLabelEvents2_Event.onselectstart
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onselectstartEventHandler onselectstart;
 
-        extern event HTMLLabelEvents2_onfilterchangeEventHandler HTMLLabelEvents2_Event.onfilterchange
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onfilterchangeEventHandler onfilterchange;
 
-        extern event HTMLLabelEvents2_ondragstartEventHandler HTMLLabelEvents2_Event.ondragstart
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_ondragstartEventHandler ondragstart;
 
-        extern event HTMLLabelEvents2_onbeforeupdateEventHandler HTMLLabelEvents2_Event.onbeforeupdate
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onbeforeupdateEventHandler onbeforeupdate;
 
-        extern event HTMLLabelEvents2_onafterupdateEventHandler HTMLLabelEvents2_Event.onafterupdate
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onafterupdateEventHandler onafterupdate;
 
-        extern event HTMLLabelEvents2_onerrorupdateEventHandler HTMLLabelEvents2_Event.onerrorupdate
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onerrorupdateEventHandler onerrorupdate;
 
-        extern event HTMLLabelEvents2_onrowexitEventHandler HTMLLabelEvents2_Event.onrowexit
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onrowexitEventHandler onrowexit;
 
-        extern event HTMLLabelEvents2_onrowenterEventHandler HTMLLabelEvents2_Event.onrowenter
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onrowenterEventHandler onrowenter;
 
-        extern event HTMLLabelEvents2_ondatasetchangedEventHandler HTMLLabelEvents2_Event.ondatasetchanged
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_ondatasetchangedEventHandler ondatasetchanged;
 
-        extern event HTMLLabelEvents2_ondataavailableEventHandler HTMLLabelEvents2_Event.ondataavailable
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_ondataavailableEventHandler ondataavailable;
 
-        extern event HTMLLabelEvents2_ondatasetcompleteEventHandler HTMLLabelEvents2_Event.ondatasetcomplete
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_ondatasetcompleteEventHandler ondatasetcomplete;
 
-        extern event HTMLLabelEvents2_onlosecaptureEventHandler HTMLLabelEvents2_Event.onlosecapture
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onlosecaptureEventHandler onlosecapture;
 
-        extern event HTMLLabelEvents2_onpropertychangeEventHandler HTMLLabelEvents2_Event.onpropertychange
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onpropertychangeEventHandler onpropertychange;
 
-        extern event HTMLLabelEvents2_onscrollEventHandler HTMLLabelEvents2_Event.onscroll
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onscrollEventHandler onscroll;
 
-        extern event HTMLLabelEvents2_onfocusEventHandler HTMLLabelEvents2_Event.onfocus
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onfocusEventHandler onfocus;
 
-        extern event HTMLLabelEvents2_onblurEventHandler HTMLLabelEvents2_Event.onblur
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onblurEventHandler onblur;
 
-        extern event HTMLLabelEvents2_onresizeEventHandler HTMLLabelEvents2_Event.onresize
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onresizeEventHandler onresize;
 
-        extern event HTMLLabelEvents2_ondragEventHandler HTMLLabelEvents2_Event.ondrag
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_ondragEventHandler ondrag;
 
-        extern event HTMLLabelEvents2_ondragendEventHandler HTMLLabelEvents2_Event.ondragend
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_ondragendEventHandler ondragend;
 
-        extern event HTMLLabelEvents2_ondragenterEventHandler HTMLLabelEvents2_Event.ondragenter
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_ondragenterEventHandler ondragenter;
 
-        extern event HTMLLabelEvents2_ondragoverEventHandler HTMLLabelEvents2_Event.ondragover
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_ondragoverEventHandler ondragover;
 
-        extern event HTMLLabelEvents2_ondragleaveEventHandler HTMLLabelEvents2_Event.ondragleave
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_ondragleaveEventHandler ondragleave;
 
-        extern event HTMLLabelEvents2_ondropEventHandler HTMLLabelEvents2_Event.ondrop
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_ondropEventHandler ondrop;
 
-        extern event HTMLLabelEvents2_onbeforecutEventHandler HTMLLabelEvents2_Event.onbeforecut
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onbeforecutEventHandler onbeforecut;
 
-        extern event HTMLLabelEvents2_oncutEventHandler HTMLLabelEvents2_Event.oncut
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_oncutEventHandler oncut;
 
-        extern event HTMLLabelEvents2_onbeforecopyEventHandler HTMLLabelEvents2_Event.onbeforecopy
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onbeforecopyEventHandler onbeforecopy;
 
-        extern event HTMLLabelEvents2_oncopyEventHandler HTMLLabelEvents2_Event.oncopy
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_oncopyEventHandler oncopy;
 
-        extern event HTMLLabelEvents2_onbeforepasteEventHandler HTMLLabelEvents2_Event.onbeforepaste
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onbeforepasteEventHandler onbeforepaste;
 
-        extern event HTMLLabelEvents2_onpasteEventHandler HTMLLabelEvents2_Event.onpaste
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onpasteEventHandler onpaste;
 
-        extern event HTMLLabelEvents2_oncontextmenuEventHandler HTMLLabelEvents2_Event.oncontextmenu
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_oncontextmenuEventHandler oncontextmenu;
 
-        extern event HTMLLabelEvents2_onrowsdeleteEventHandler HTMLLabelEvents2_Event.onrowsdelete
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onrowsdeleteEventHandler onrowsdelete;
 
-        extern event HTMLLabelEvents2_onrowsinsertedEventHandler HTMLLabelEvents2_Event.onrowsinserted
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onrowsinsertedEventHandler onrowsinserted;
 
-        extern event HTMLLabelEvents2_oncellchangeEventHandler HTMLLabelEvents2_Event.oncellchange
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_oncellchangeEventHandler oncellchange;
 
-        extern event HTMLLabelEvents2_onreadystatechangeEventHandler HTMLLabelEvents2_Event.onreadystatechange
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onreadystatechangeEventHandler onreadystatechange;
 
-        extern event HTMLLabelEvents2_onlayoutcompleteEventHandler HTMLLabelEvents2_Event.onlayoutcomplete
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onlayoutcompleteEventHandler onlayoutcomplete;
 
-        extern event HTMLLabelEvents2_onpageEventHandler HTMLLabelEvents2_Event.onpage
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onpageEventHandler onpage;
 
-        extern event HTMLLabelEvents2_onmouseenterEventHandler HTMLLabelEvents2_Event.onmouseenter
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onmouseenterEventHandler onmouseenter;
 
-        extern event HTMLLabelEvents2_onmouseleaveEventHandler HTMLLabelEvents2_Event.onmouseleave
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onmouseleaveEventHandler onmouseleave;
 
-        extern event HTMLLabelEvents2_onactivateEventHandler HTMLLabelEvents2_Event.onactivate
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onactivateEventHandler onactivate;
 
-        extern event HTMLLabelEvents2_ondeactivateEventHandler HTMLLabelEvents2_Event.ondeactivate
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_ondeactivateEventHandler ondeactivate;
 
-        extern event HTMLLabelEvents2_onbeforedeactivateEventHandler HTMLLabelEvents2_Event.onbeforedeactivate
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onbeforedeactivateEventHandler onbeforedeactivate;
 
-        extern event HTMLLabelEvents2_onbeforeactivateEventHandler HTMLLabelEvents2_Event.onbeforeactivate
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onbeforeactivateEventHandler onbeforeactivate;
 
-        extern event HTMLLabelEvents2_onfocusinEventHandler HTMLLabelEvents2_Event.onfocusin
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onfocusinEventHandler onfocusin;
 
-        extern event HTMLLabelEvents2_onfocusoutEventHandler HTMLLabelEvents2_Event.onfocusout
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onfocusoutEventHandler onfocusout;
 
-        extern event HTMLLabelEvents2_onmoveEventHandler HTMLLabelEvents2_Event.onmove
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onmoveEventHandler onmove;
 
-        extern event HTMLLabelEvents2_oncontrolselectEventHandler HTMLLabelEvents2_Event.oncontrolselect
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_oncontrolselectEventHandler oncontrolselect;
 
-        extern event HTMLLabelEvents2_onmovestartEventHandler HTMLLabelEvents2_Event.onmovestart
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onmovestartEventHandler onmovestart;
 
-        extern event HTMLLabelEvents2_onmoveendEventHandler HTMLLabelEvents2_Event.onmoveend
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onmoveendEventHandler onmoveend;
 
-        extern event HTMLLabelEvents2_onresizestartEventHandler HTMLLabelEvents2_Event.onresizestart
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onresizestartEventHandler onresizestart;
 
-        extern event HTMLLabelEvents2_onresizeendEventHandler HTMLLabelEvents2_Event.onresizeend
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onresizeendEventHandler onresizeend;
 
-        extern event HTMLLabelEvents2_onmousewheelEventHandler HTMLLabelEvents2_Event.onmousewheel
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern event HTMLLabelEvents2_onmousewheelEventHandler onmousewheel;
     }
 }

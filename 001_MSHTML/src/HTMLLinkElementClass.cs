@@ -1439,132 +1439,132 @@ namespace MSHTML
             set;
         }
 
-        extern event HTMLLinkElementEvents2_onhelpEventHandler HTMLLinkElementEvents2_Event.onhelp { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onhelpEventHandler onhelp;
 
-        extern event HTMLLinkElementEvents2_onclickEventHandler HTMLLinkElementEvents2_Event.onclick { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onclickEventHandler onclick;
 
-        extern event HTMLLinkElementEvents2_ondblclickEventHandler HTMLLinkElementEvents2_Event.ondblclick { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_ondblclickEventHandler ondblclick;
 
-        extern event HTMLLinkElementEvents2_onkeypressEventHandler HTMLLinkElementEvents2_Event.onkeypress { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onkeypressEventHandler onkeypress;
 
-        extern event HTMLLinkElementEvents2_onkeydownEventHandler HTMLLinkElementEvents2_Event.onkeydown { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onkeydownEventHandler onkeydown;
 
-        extern event HTMLLinkElementEvents2_onkeyupEventHandler HTMLLinkElementEvents2_Event.onkeyup { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onkeyupEventHandler onkeyup;
 
-        extern event HTMLLinkElementEvents2_onmouseoutEventHandler HTMLLinkElementEvents2_Event.onmouseout { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onmouseoutEventHandler onmouseout;
 
-        extern event HTMLLinkElementEvents2_onmouseoverEventHandler HTMLLinkElementEvents2_Event.onmouseover { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onmouseoverEventHandler onmouseover;
 
-        extern event HTMLLinkElementEvents2_onmousemoveEventHandler HTMLLinkElementEvents2_Event.onmousemove { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onmousemoveEventHandler onmousemove;
 
-        extern event HTMLLinkElementEvents2_onmousedownEventHandler HTMLLinkElementEvents2_Event.onmousedown { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onmousedownEventHandler onmousedown;
 
-        extern event HTMLLinkElementEvents2_onmouseupEventHandler HTMLLinkElementEvents2_Event.onmouseup { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onmouseupEventHandler onmouseup;
 
-        extern event HTMLLinkElementEvents2_onselectstartEventHandler HTMLLinkElementEvents2_Event.onselectstart { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onselectstartEventHandler onselectstart;
 
-        extern event HTMLLinkElementEvents2_onfilterchangeEventHandler HTMLLinkElementEvents2_Event.onfilterchange { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onfilterchangeEventHandler onfilterchange;
 
-        extern event HTMLLinkElementEvents2_ondragstartEventHandler HTMLLinkElementEvents2_Event.ondragstart { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_ondragstartEventHandler ondragstart;
 
-        extern event HTMLLinkElementEvents2_onbeforeupdateEventHandler HTMLLinkElementEvents2_Event.onbeforeupdate { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onbeforeupdateEventHandler onbeforeupdate;
 
-        extern event HTMLLinkElementEvents2_onafterupdateEventHandler HTMLLinkElementEvents2_Event.onafterupdate { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onafterupdateEventHandler onafterupdate;
 
-        extern event HTMLLinkElementEvents2_onerrorupdateEventHandler HTMLLinkElementEvents2_Event.onerrorupdate { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onerrorupdateEventHandler onerrorupdate;
 
-        extern event HTMLLinkElementEvents2_onrowexitEventHandler HTMLLinkElementEvents2_Event.onrowexit { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onrowexitEventHandler onrowexit;
 
-        extern event HTMLLinkElementEvents2_onrowenterEventHandler HTMLLinkElementEvents2_Event.onrowenter { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onrowenterEventHandler onrowenter;
 
-        extern event HTMLLinkElementEvents2_ondatasetchangedEventHandler HTMLLinkElementEvents2_Event.ondatasetchanged { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_ondatasetchangedEventHandler ondatasetchanged;
 
-        extern event HTMLLinkElementEvents2_ondataavailableEventHandler HTMLLinkElementEvents2_Event.ondataavailable { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_ondataavailableEventHandler ondataavailable;
 
-        extern event HTMLLinkElementEvents2_ondatasetcompleteEventHandler HTMLLinkElementEvents2_Event.ondatasetcomplete { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_ondatasetcompleteEventHandler ondatasetcomplete;
 
-        extern event HTMLLinkElementEvents2_onlosecaptureEventHandler HTMLLinkElementEvents2_Event.onlosecapture { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onlosecaptureEventHandler onlosecapture;
 
-        extern event HTMLLinkElementEvents2_onpropertychangeEventHandler HTMLLinkElementEvents2_Event.onpropertychange { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onpropertychangeEventHandler onpropertychange;
 
-        extern event HTMLLinkElementEvents2_onscrollEventHandler HTMLLinkElementEvents2_Event.onscroll { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onscrollEventHandler onscroll;
 
-        extern event HTMLLinkElementEvents2_onfocusEventHandler HTMLLinkElementEvents2_Event.onfocus { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onfocusEventHandler onfocus;
 
-        extern event HTMLLinkElementEvents2_onblurEventHandler HTMLLinkElementEvents2_Event.onblur { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onblurEventHandler onblur;
 
-        extern event HTMLLinkElementEvents2_onresizeEventHandler HTMLLinkElementEvents2_Event.onresize { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onresizeEventHandler onresize;
 
-        extern event HTMLLinkElementEvents2_ondragEventHandler HTMLLinkElementEvents2_Event.ondrag { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_ondragEventHandler ondrag;
 
-        extern event HTMLLinkElementEvents2_ondragendEventHandler HTMLLinkElementEvents2_Event.ondragend { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_ondragendEventHandler ondragend;
 
-        extern event HTMLLinkElementEvents2_ondragenterEventHandler HTMLLinkElementEvents2_Event.ondragenter { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_ondragenterEventHandler ondragenter;
 
-        extern event HTMLLinkElementEvents2_ondragoverEventHandler HTMLLinkElementEvents2_Event.ondragover { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_ondragoverEventHandler ondragover;
 
-        extern event HTMLLinkElementEvents2_ondragleaveEventHandler HTMLLinkElementEvents2_Event.ondragleave { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_ondragleaveEventHandler ondragleave;
 
-        extern event HTMLLinkElementEvents2_ondropEventHandler HTMLLinkElementEvents2_Event.ondrop { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_ondropEventHandler ondrop;
 
-        extern event HTMLLinkElementEvents2_onbeforecutEventHandler HTMLLinkElementEvents2_Event.onbeforecut { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onbeforecutEventHandler onbeforecut;
 
-        extern event HTMLLinkElementEvents2_oncutEventHandler HTMLLinkElementEvents2_Event.oncut { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_oncutEventHandler oncut;
 
-        extern event HTMLLinkElementEvents2_onbeforecopyEventHandler HTMLLinkElementEvents2_Event.onbeforecopy { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onbeforecopyEventHandler onbeforecopy;
 
-        extern event HTMLLinkElementEvents2_oncopyEventHandler HTMLLinkElementEvents2_Event.oncopy { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_oncopyEventHandler oncopy;
 
-        extern event HTMLLinkElementEvents2_onbeforepasteEventHandler HTMLLinkElementEvents2_Event.onbeforepaste { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onbeforepasteEventHandler onbeforepaste;
 
-        extern event HTMLLinkElementEvents2_onpasteEventHandler HTMLLinkElementEvents2_Event.onpaste { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onpasteEventHandler onpaste;
 
-        extern event HTMLLinkElementEvents2_oncontextmenuEventHandler HTMLLinkElementEvents2_Event.oncontextmenu { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_oncontextmenuEventHandler oncontextmenu;
 
-        extern event HTMLLinkElementEvents2_onrowsdeleteEventHandler HTMLLinkElementEvents2_Event.onrowsdelete { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onrowsdeleteEventHandler onrowsdelete;
 
-        extern event HTMLLinkElementEvents2_onrowsinsertedEventHandler HTMLLinkElementEvents2_Event.onrowsinserted { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onrowsinsertedEventHandler onrowsinserted;
 
-        extern event HTMLLinkElementEvents2_oncellchangeEventHandler HTMLLinkElementEvents2_Event.oncellchange { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_oncellchangeEventHandler oncellchange;
 
-        extern event HTMLLinkElementEvents2_onreadystatechangeEventHandler HTMLLinkElementEvents2_Event.onreadystatechange { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onreadystatechangeEventHandler onreadystatechange;
 
-        extern event HTMLLinkElementEvents2_onlayoutcompleteEventHandler HTMLLinkElementEvents2_Event.onlayoutcomplete { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onlayoutcompleteEventHandler onlayoutcomplete;
 
-        extern event HTMLLinkElementEvents2_onpageEventHandler HTMLLinkElementEvents2_Event.onpage { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onpageEventHandler onpage;
 
-        extern event HTMLLinkElementEvents2_onmouseenterEventHandler HTMLLinkElementEvents2_Event.onmouseenter { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onmouseenterEventHandler onmouseenter;
 
-        extern event HTMLLinkElementEvents2_onmouseleaveEventHandler HTMLLinkElementEvents2_Event.onmouseleave { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onmouseleaveEventHandler onmouseleave;
 
-        extern event HTMLLinkElementEvents2_onactivateEventHandler HTMLLinkElementEvents2_Event.onactivate { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onactivateEventHandler onactivate;
 
-        extern event HTMLLinkElementEvents2_ondeactivateEventHandler HTMLLinkElementEvents2_Event.ondeactivate { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_ondeactivateEventHandler ondeactivate;
 
-        extern event HTMLLinkElementEvents2_onbeforedeactivateEventHandler HTMLLinkElementEvents2_Event.onbeforedeactivate { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onbeforedeactivateEventHandler onbeforedeactivate;
 
-        extern event HTMLLinkElementEvents2_onbeforeactivateEventHandler HTMLLinkElementEvents2_Event.onbeforeactivate { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onbeforeactivateEventHandler onbeforeactivate;
 
-        extern event HTMLLinkElementEvents2_onfocusinEventHandler HTMLLinkElementEvents2_Event.onfocusin { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onfocusinEventHandler onfocusin;
 
-        extern event HTMLLinkElementEvents2_onfocusoutEventHandler HTMLLinkElementEvents2_Event.onfocusout { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onfocusoutEventHandler onfocusout;
 
-        extern event HTMLLinkElementEvents2_onmoveEventHandler HTMLLinkElementEvents2_Event.onmove { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onmoveEventHandler onmove;
 
-        extern event HTMLLinkElementEvents2_oncontrolselectEventHandler HTMLLinkElementEvents2_Event.oncontrolselect { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_oncontrolselectEventHandler oncontrolselect;
 
-        extern event HTMLLinkElementEvents2_onmovestartEventHandler HTMLLinkElementEvents2_Event.onmovestart { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onmovestartEventHandler onmovestart;
 
-        extern event HTMLLinkElementEvents2_onmoveendEventHandler HTMLLinkElementEvents2_Event.onmoveend { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onmoveendEventHandler onmoveend;
 
-        extern event HTMLLinkElementEvents2_onresizestartEventHandler HTMLLinkElementEvents2_Event.onresizestart { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onresizestartEventHandler onresizestart;
 
-        extern event HTMLLinkElementEvents2_onresizeendEventHandler HTMLLinkElementEvents2_Event.onresizeend { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onresizeendEventHandler onresizeend;
 
-        extern event HTMLLinkElementEvents2_onmousewheelEventHandler HTMLLinkElementEvents2_Event.onmousewheel { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onmousewheelEventHandler onmousewheel;
 
-        extern event HTMLLinkElementEvents2_onloadEventHandler HTMLLinkElementEvents2_Event.onload { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onloadEventHandler onload;
 
-        extern event HTMLLinkElementEvents2_onerrorEventHandler HTMLLinkElementEvents2_Event.onerror { [MethodImpl(MethodImplOptions.InternalCall)] add; [MethodImpl(MethodImplOptions.InternalCall)] remove; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public extern event HTMLLinkElementEvents2_onerrorEventHandler onerror;
     }
 }

@@ -1335,67 +1335,67 @@ namespace MSHTML
 		}
 
 		// HTMLElementEvents2_Event
-		extern event HTMLElementEvents2_onhelpEventHandler HTMLElementEvents2_Event.onhelp { add; remove; }
-		extern event HTMLElementEvents2_onclickEventHandler HTMLElementEvents2_Event.onclick { add; remove; }
-		extern event HTMLElementEvents2_ondblclickEventHandler HTMLElementEvents2_Event.ondblclick { add; remove; }
-		extern event HTMLElementEvents2_onkeypressEventHandler HTMLElementEvents2_Event.onkeypress { add; remove; }
-		extern event HTMLElementEvents2_onkeydownEventHandler HTMLElementEvents2_Event.onkeydown { add; remove; }
-		extern event HTMLElementEvents2_onkeyupEventHandler HTMLElementEvents2_Event.onkeyup { add; remove; }
-		extern event HTMLElementEvents2_onmouseoutEventHandler HTMLElementEvents2_Event.onmouseout { add; remove; }
-		extern event HTMLElementEvents2_onmouseoverEventHandler HTMLElementEvents2_Event.onmouseover { add; remove; }
-		extern event HTMLElementEvents2_onmousemoveEventHandler HTMLElementEvents2_Event.onmousemove { add; remove; }
-		extern event HTMLElementEvents2_onmousedownEventHandler HTMLElementEvents2_Event.onmousedown { add; remove; }
-		extern event HTMLElementEvents2_onmouseupEventHandler HTMLElementEvents2_Event.onmouseup { add; remove; }
-		extern event HTMLElementEvents2_onselectstartEventHandler HTMLElementEvents2_Event.onselectstart { add; remove; }
-		extern event HTMLElementEvents2_onfilterchangeEventHandler HTMLElementEvents2_Event.onfilterchange { add; remove; }
-		extern event HTMLElementEvents2_ondragstartEventHandler HTMLElementEvents2_Event.ondragstart { add; remove; }
-		extern event HTMLElementEvents2_onbeforeupdateEventHandler HTMLElementEvents2_Event.onbeforeupdate { add; remove; }
-		extern event HTMLElementEvents2_onafterupdateEventHandler HTMLElementEvents2_Event.onafterupdate { add; remove; }
-		extern event HTMLElementEvents2_onerrorupdateEventHandler HTMLElementEvents2_Event.onerrorupdate { add; remove; }
-		extern event HTMLElementEvents2_onrowexitEventHandler HTMLElementEvents2_Event.onrowexit { add; remove; }
-		extern event HTMLElementEvents2_onrowenterEventHandler HTMLElementEvents2_Event.onrowenter { add; remove; }
-		extern event HTMLElementEvents2_ondatasetchangedEventHandler HTMLElementEvents2_Event.ondatasetchanged { add; remove; }
-		extern event HTMLElementEvents2_ondataavailableEventHandler HTMLElementEvents2_Event.ondataavailable { add; remove; }
-		extern event HTMLElementEvents2_ondatasetcompleteEventHandler HTMLElementEvents2_Event.ondatasetcomplete { add; remove; }
-		extern event HTMLElementEvents2_onlosecaptureEventHandler HTMLElementEvents2_Event.onlosecapture { add; remove; }
-		extern event HTMLElementEvents2_onpropertychangeEventHandler HTMLElementEvents2_Event.onpropertychange { add; remove; }
-		extern event HTMLElementEvents2_onscrollEventHandler HTMLElementEvents2_Event.onscroll { add; remove; }
-		extern event HTMLElementEvents2_onfocusEventHandler HTMLElementEvents2_Event.onfocus { add; remove; }
-		extern event HTMLElementEvents2_onblurEventHandler HTMLElementEvents2_Event.onblur { add; remove; }
-		extern event HTMLElementEvents2_onresizeEventHandler HTMLElementEvents2_Event.onresize { add; remove; }
-		extern event HTMLElementEvents2_ondragEventHandler HTMLElementEvents2_Event.ondrag { add; remove; }
-		extern event HTMLElementEvents2_ondragendEventHandler HTMLElementEvents2_Event.ondragend { add; remove; }
-		extern event HTMLElementEvents2_ondragenterEventHandler HTMLElementEvents2_Event.ondragenter { add; remove; }
-		extern event HTMLElementEvents2_ondragoverEventHandler HTMLElementEvents2_Event.ondragover { add; remove; }
-		extern event HTMLElementEvents2_ondragleaveEventHandler HTMLElementEvents2_Event.ondragleave { add; remove; }
-		extern event HTMLElementEvents2_ondropEventHandler HTMLElementEvents2_Event.ondrop { add; remove; }
-		extern event HTMLElementEvents2_onbeforecutEventHandler HTMLElementEvents2_Event.onbeforecut { add; remove; }
-		extern event HTMLElementEvents2_oncutEventHandler HTMLElementEvents2_Event.oncut { add; remove; }
-		extern event HTMLElementEvents2_onbeforecopyEventHandler HTMLElementEvents2_Event.onbeforecopy { add; remove; }
-		extern event HTMLElementEvents2_oncopyEventHandler HTMLElementEvents2_Event.oncopy { add; remove; }
-		extern event HTMLElementEvents2_onbeforepasteEventHandler HTMLElementEvents2_Event.onbeforepaste { add; remove; }
-		extern event HTMLElementEvents2_onpasteEventHandler HTMLElementEvents2_Event.onpaste { add; remove; }
-		extern event HTMLElementEvents2_oncontextmenuEventHandler HTMLElementEvents2_Event.oncontextmenu { add; remove; }
-		extern event HTMLElementEvents2_onrowsdeleteEventHandler HTMLElementEvents2_Event.onrowsdelete { add; remove; }
-		extern event HTMLElementEvents2_onrowsinsertedEventHandler HTMLElementEvents2_Event.onrowsinserted { add; remove; }
-		extern event HTMLElementEvents2_oncellchangeEventHandler HTMLElementEvents2_Event.oncellchange { add; remove; }
-		extern event HTMLElementEvents2_onreadystatechangeEventHandler HTMLElementEvents2_Event.onreadystatechange { add; remove; }
-		extern event HTMLElementEvents2_onlayoutcompleteEventHandler HTMLElementEvents2_Event.onlayoutcomplete { add; remove; }
-		extern event HTMLElementEvents2_onpageEventHandler HTMLElementEvents2_Event.onpage { add; remove; }
-		extern event HTMLElementEvents2_onmouseenterEventHandler HTMLElementEvents2_Event.onmouseenter { add; remove; }
-		extern event HTMLElementEvents2_onmouseleaveEventHandler HTMLElementEvents2_Event.onmouseleave { add; remove; }
-		extern event HTMLElementEvents2_onactivateEventHandler HTMLElementEvents2_Event.onactivate { add; remove; }
-		extern event HTMLElementEvents2_ondeactivateEventHandler HTMLElementEvents2_Event.ondeactivate { add; remove; }
-		extern event HTMLElementEvents2_onbeforedeactivateEventHandler HTMLElementEvents2_Event.onbeforedeactivate { add; remove; }
-		extern event HTMLElementEvents2_onbeforeactivateEventHandler HTMLElementEvents2_Event.onbeforeactivate { add; remove; }
-		extern event HTMLElementEvents2_onfocusinEventHandler HTMLElementEvents2_Event.onfocusin { add; remove; }
-		extern event HTMLElementEvents2_onfocusoutEventHandler HTMLElementEvents2_Event.onfocusout { add; remove; }
-		extern event HTMLElementEvents2_onmoveEventHandler HTMLElementEvents2_Event.onmove { add; remove; }
-		extern event HTMLElementEvents2_oncontrolselectEventHandler HTMLElementEvents2_Event.oncontrolselect { add; remove; }
-		extern event HTMLElementEvents2_onmovestartEventHandler HTMLElementEvents2_Event.onmovestart { add; remove; }
-		extern event HTMLElementEvents2_onmoveendEventHandler HTMLElementEvents2_Event.onmoveend { add; remove; }
-		extern event HTMLElementEvents2_onresizestartEventHandler HTMLElementEvents2_Event.onresizestart { add; remove; }
-		extern event HTMLElementEvents2_onresizeendEventHandler HTMLElementEvents2_Event.onresizeend { add; remove; }
-		extern event HTMLElementEvents2_onmousewheelEventHandler HTMLElementEvents2_Event.onmousewheel { add; remove; }
+		public extern event HTMLElementEvents2_onhelpEventHandler onhelp;
+		public extern event HTMLElementEvents2_onclickEventHandler onclick;
+		public extern event HTMLElementEvents2_ondblclickEventHandler ondblclick;
+		public extern event HTMLElementEvents2_onkeypressEventHandler onkeypress;
+		public extern event HTMLElementEvents2_onkeydownEventHandler onkeydown;
+		public extern event HTMLElementEvents2_onkeyupEventHandler onkeyup;
+		public extern event HTMLElementEvents2_onmouseoutEventHandler onmouseout;
+		public extern event HTMLElementEvents2_onmouseoverEventHandler onmouseover;
+		public extern event HTMLElementEvents2_onmousemoveEventHandler onmousemove;
+		public extern event HTMLElementEvents2_onmousedownEventHandler onmousedown;
+		public extern event HTMLElementEvents2_onmouseupEventHandler onmouseup;
+		public extern event HTMLElementEvents2_onselectstartEventHandler onselectstart;
+		public extern event HTMLElementEvents2_onfilterchangeEventHandler onfilterchange;
+		public extern event HTMLElementEvents2_ondragstartEventHandler ondragstart;
+		public extern event HTMLElementEvents2_onbeforeupdateEventHandler onbeforeupdate;
+		public extern event HTMLElementEvents2_onafterupdateEventHandler onafterupdate;
+		public extern event HTMLElementEvents2_onerrorupdateEventHandler onerrorupdate;
+		public extern event HTMLElementEvents2_onrowexitEventHandler onrowexit;
+		public extern event HTMLElementEvents2_onrowenterEventHandler onrowenter;
+		public extern event HTMLElementEvents2_ondatasetchangedEventHandler ondatasetchanged;
+		public extern event HTMLElementEvents2_ondataavailableEventHandler ondataavailable;
+		public extern event HTMLElementEvents2_ondatasetcompleteEventHandler ondatasetcomplete;
+		public extern event HTMLElementEvents2_onlosecaptureEventHandler onlosecapture;
+		public extern event HTMLElementEvents2_onpropertychangeEventHandler onpropertychange;
+		public extern event HTMLElementEvents2_onscrollEventHandler onscroll;
+		public extern event HTMLElementEvents2_onfocusEventHandler onfocus;
+		public extern event HTMLElementEvents2_onblurEventHandler onblur;
+		public extern event HTMLElementEvents2_onresizeEventHandler onresize;
+		public extern event HTMLElementEvents2_ondragEventHandler ondrag;
+		public extern event HTMLElementEvents2_ondragendEventHandler ondragend;
+		public extern event HTMLElementEvents2_ondragenterEventHandler ondragenter;
+		public extern event HTMLElementEvents2_ondragoverEventHandler ondragover;
+		public extern event HTMLElementEvents2_ondragleaveEventHandler ondragleave;
+		public extern event HTMLElementEvents2_ondropEventHandler ondrop;
+		public extern event HTMLElementEvents2_onbeforecutEventHandler onbeforecut;
+		public extern event HTMLElementEvents2_oncutEventHandler oncut;
+		public extern event HTMLElementEvents2_onbeforecopyEventHandler onbeforecopy;
+		public extern event HTMLElementEvents2_oncopyEventHandler oncopy;
+		public extern event HTMLElementEvents2_onbeforepasteEventHandler onbeforepaste;
+		public extern event HTMLElementEvents2_onpasteEventHandler onpaste;
+		public extern event HTMLElementEvents2_oncontextmenuEventHandler oncontextmenu;
+		public extern event HTMLElementEvents2_onrowsdeleteEventHandler onrowsdelete;
+		public extern event HTMLElementEvents2_onrowsinsertedEventHandler onrowsinserted;
+		public extern event HTMLElementEvents2_oncellchangeEventHandler oncellchange;
+		public extern event HTMLElementEvents2_onreadystatechangeEventHandler onreadystatechange;
+		public extern event HTMLElementEvents2_onlayoutcompleteEventHandler onlayoutcomplete;
+		public extern event HTMLElementEvents2_onpageEventHandler onpage;
+		public extern event HTMLElementEvents2_onmouseenterEventHandler onmouseenter;
+		public extern event HTMLElementEvents2_onmouseleaveEventHandler onmouseleave;
+		public extern event HTMLElementEvents2_onactivateEventHandler onactivate;
+		public extern event HTMLElementEvents2_ondeactivateEventHandler ondeactivate;
+		public extern event HTMLElementEvents2_onbeforedeactivateEventHandler onbeforedeactivate;
+		public extern event HTMLElementEvents2_onbeforeactivateEventHandler onbeforeactivate;
+		public extern event HTMLElementEvents2_onfocusinEventHandler onfocusin;
+		public extern event HTMLElementEvents2_onfocusoutEventHandler onfocusout;
+		public extern event HTMLElementEvents2_onmoveEventHandler onmove;
+		public extern event HTMLElementEvents2_oncontrolselectEventHandler oncontrolselect;
+		public extern event HTMLElementEvents2_onmovestartEventHandler onmovestart;
+		public extern event HTMLElementEvents2_onmoveendEventHandler onmoveend;
+		public extern event HTMLElementEvents2_onresizestartEventHandler onresizestart;
+		public extern event HTMLElementEvents2_onresizeendEventHandler onresizeend;
+		public extern event HTMLElementEvents2_onmousewheelEventHandler onmousewheel;
 	}
 }

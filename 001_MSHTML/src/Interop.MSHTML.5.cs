@@ -2065,499 +2065,251 @@ namespace MSHTML
         }
 
 
-        extern event HTMLElementEvents2_onhelpEventHandler HTMLElementEvents2_Event.onhelp {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
-
-
-        extern event HTMLElementEvents2_onclickEventHandler HTMLElementEvents2_Event.onclick {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
-
-
-        extern event HTMLElementEvents2_ondblclickEventHandler HTMLElementEvents2_Event.ondblclick {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
-
-
-        extern event HTMLElementEvents2_onkeypressEventHandler HTMLElementEvents2_Event.onkeypress {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
-
-
-        extern event HTMLElementEvents2_onkeydownEventHandler HTMLElementEvents2_Event.onkeydown {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
-
-
-        extern event HTMLElementEvents2_onkeyupEventHandler HTMLElementEvents2_Event.onkeyup {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
-
-
-        extern event HTMLElementEvents2_onmouseoutEventHandler HTMLElementEvents2_Event.onmouseout {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
-
-
-        extern event HTMLElementEvents2_onmouseoverEventHandler HTMLElementEvents2_Event.onmouseover {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
-
-
-        extern event HTMLElementEvents2_onmousemoveEventHandler HTMLElementEvents2_Event.onmousemove {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
-
-
-        extern event HTMLElementEvents2_onmousedownEventHandler HTMLElementEvents2_Event.onmousedown {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
-
-
-        extern event HTMLElementEvents2_onmouseupEventHandler HTMLElementEvents2_Event.onmouseup {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
-
-
-        extern event HTMLElementEvents2_onselectstartEventHandler HTMLElementEvents2_Event.onselectstart {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
-
-
-        extern event HTMLElementEvents2_onfilterchangeEventHandler HTMLElementEvents2_Event.onfilterchange {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onhelpEventHandler onhelp;
 
 
-        extern event HTMLElementEvents2_ondragstartEventHandler HTMLElementEvents2_Event.ondragstart {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onclickEventHandler onclick;
 
 
-        extern event HTMLElementEvents2_onbeforeupdateEventHandler HTMLElementEvents2_Event.onbeforeupdate {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_ondblclickEventHandler ondblclick;
 
 
-        extern event HTMLElementEvents2_onafterupdateEventHandler HTMLElementEvents2_Event.onafterupdate {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onkeypressEventHandler onkeypress;
 
 
-        extern event HTMLElementEvents2_onerrorupdateEventHandler HTMLElementEvents2_Event.onerrorupdate {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onkeydownEventHandler onkeydown;
 
 
-        extern event HTMLElementEvents2_onrowexitEventHandler HTMLElementEvents2_Event.onrowexit {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onkeyupEventHandler onkeyup;
 
 
-        extern event HTMLElementEvents2_onrowenterEventHandler HTMLElementEvents2_Event.onrowenter {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onmouseoutEventHandler onmouseout;
 
 
-        extern event HTMLElementEvents2_ondatasetchangedEventHandler HTMLElementEvents2_Event.ondatasetchanged {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onmouseoverEventHandler onmouseover;
 
 
-        extern event HTMLElementEvents2_ondataavailableEventHandler HTMLElementEvents2_Event.ondataavailable {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onmousemoveEventHandler onmousemove;
 
 
-        extern event HTMLElementEvents2_ondatasetcompleteEventHandler HTMLElementEvents2_Event.ondatasetcomplete {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onmousedownEventHandler onmousedown;
 
 
-        extern event HTMLElementEvents2_onlosecaptureEventHandler HTMLElementEvents2_Event.onlosecapture {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onmouseupEventHandler onmouseup;
 
 
-        extern event HTMLElementEvents2_onpropertychangeEventHandler HTMLElementEvents2_Event.onpropertychange {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onselectstartEventHandler onselectstart;
 
 
-        extern event HTMLElementEvents2_onscrollEventHandler HTMLElementEvents2_Event.onscroll {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onfilterchangeEventHandler onfilterchange;
 
 
-        extern event HTMLElementEvents2_onfocusEventHandler HTMLElementEvents2_Event.onfocus {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_ondragstartEventHandler ondragstart;
 
 
-        extern event HTMLElementEvents2_onblurEventHandler HTMLElementEvents2_Event.onblur {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onbeforeupdateEventHandler onbeforeupdate;
 
 
-        extern event HTMLElementEvents2_onresizeEventHandler HTMLElementEvents2_Event.onresize {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onafterupdateEventHandler onafterupdate;
 
 
-        extern event HTMLElementEvents2_ondragEventHandler HTMLElementEvents2_Event.ondrag {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onerrorupdateEventHandler onerrorupdate;
 
 
-        extern event HTMLElementEvents2_ondragendEventHandler HTMLElementEvents2_Event.ondragend {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onrowexitEventHandler onrowexit;
 
 
-        extern event HTMLElementEvents2_ondragenterEventHandler HTMLElementEvents2_Event.ondragenter {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onrowenterEventHandler onrowenter;
 
 
-        extern event HTMLElementEvents2_ondragoverEventHandler HTMLElementEvents2_Event.ondragover {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_ondatasetchangedEventHandler ondatasetchanged;
 
 
-        extern event HTMLElementEvents2_ondragleaveEventHandler HTMLElementEvents2_Event.ondragleave {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_ondataavailableEventHandler ondataavailable;
 
 
-        extern event HTMLElementEvents2_ondropEventHandler HTMLElementEvents2_Event.ondrop {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_ondatasetcompleteEventHandler ondatasetcomplete;
 
 
-        extern event HTMLElementEvents2_onbeforecutEventHandler HTMLElementEvents2_Event.onbeforecut {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onlosecaptureEventHandler onlosecapture;
 
 
-        extern event HTMLElementEvents2_oncutEventHandler HTMLElementEvents2_Event.oncut {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onpropertychangeEventHandler onpropertychange;
 
 
-        extern event HTMLElementEvents2_onbeforecopyEventHandler HTMLElementEvents2_Event.onbeforecopy {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onscrollEventHandler onscroll;
 
 
-        extern event HTMLElementEvents2_oncopyEventHandler HTMLElementEvents2_Event.oncopy {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onfocusEventHandler onfocus;
 
 
-        extern event HTMLElementEvents2_onbeforepasteEventHandler HTMLElementEvents2_Event.onbeforepaste {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onblurEventHandler onblur;
 
 
-        extern event HTMLElementEvents2_onpasteEventHandler HTMLElementEvents2_Event.onpaste {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onresizeEventHandler onresize;
 
 
-        extern event HTMLElementEvents2_oncontextmenuEventHandler HTMLElementEvents2_Event.oncontextmenu {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_ondragEventHandler ondrag;
 
 
-        extern event HTMLElementEvents2_onrowsdeleteEventHandler HTMLElementEvents2_Event.onrowsdelete {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_ondragendEventHandler ondragend;
 
 
-        extern event HTMLElementEvents2_onrowsinsertedEventHandler HTMLElementEvents2_Event.onrowsinserted {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_ondragenterEventHandler ondragenter;
 
 
-        extern event HTMLElementEvents2_oncellchangeEventHandler HTMLElementEvents2_Event.oncellchange {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_ondragoverEventHandler ondragover;
 
 
-        extern event HTMLElementEvents2_onreadystatechangeEventHandler HTMLElementEvents2_Event.onreadystatechange {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_ondragleaveEventHandler ondragleave;
 
 
-        extern event HTMLElementEvents2_onlayoutcompleteEventHandler HTMLElementEvents2_Event.onlayoutcomplete {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_ondropEventHandler ondrop;
 
 
-        extern event HTMLElementEvents2_onpageEventHandler HTMLElementEvents2_Event.onpage {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onbeforecutEventHandler onbeforecut;
 
 
-        extern event HTMLElementEvents2_onmouseenterEventHandler HTMLElementEvents2_Event.onmouseenter {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_oncutEventHandler oncut;
 
 
-        extern event HTMLElementEvents2_onmouseleaveEventHandler HTMLElementEvents2_Event.onmouseleave {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onbeforecopyEventHandler onbeforecopy;
 
 
-        extern event HTMLElementEvents2_onactivateEventHandler HTMLElementEvents2_Event.onactivate {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
-
-
-        extern event HTMLElementEvents2_ondeactivateEventHandler HTMLElementEvents2_Event.ondeactivate {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
-
-
-        extern event HTMLElementEvents2_onbeforedeactivateEventHandler HTMLElementEvents2_Event.onbeforedeactivate {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
-
-
-        extern event HTMLElementEvents2_onbeforeactivateEventHandler HTMLElementEvents2_Event.onbeforeactivate {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
-
-
-        extern event HTMLElementEvents2_onfocusinEventHandler HTMLElementEvents2_Event.onfocusin {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
-
-
-        extern event HTMLElementEvents2_onfocusoutEventHandler HTMLElementEvents2_Event.onfocusout {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
-
-
-        extern event HTMLElementEvents2_onmoveEventHandler HTMLElementEvents2_Event.onmove {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
-
-
-        extern event HTMLElementEvents2_oncontrolselectEventHandler HTMLElementEvents2_Event.oncontrolselect {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
-
-
-        extern event HTMLElementEvents2_onmovestartEventHandler HTMLElementEvents2_Event.onmovestart {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
-
-
-        extern event HTMLElementEvents2_onmoveendEventHandler HTMLElementEvents2_Event.onmoveend {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
-
-
-        extern event HTMLElementEvents2_onresizestartEventHandler HTMLElementEvents2_Event.onresizestart {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
-
-
-        extern event HTMLElementEvents2_onresizeendEventHandler HTMLElementEvents2_Event.onresizeend {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
-
-
-        extern event HTMLElementEvents2_onmousewheelEventHandler HTMLElementEvents2_Event.onmousewheel {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            add;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            remove;
-        }
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_oncopyEventHandler oncopy;
+
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onbeforepasteEventHandler onbeforepaste;
+
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onpasteEventHandler onpaste;
+
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_oncontextmenuEventHandler oncontextmenu;
+
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onrowsdeleteEventHandler onrowsdelete;
+
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onrowsinsertedEventHandler onrowsinserted;
+
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_oncellchangeEventHandler oncellchange;
+
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onreadystatechangeEventHandler onreadystatechange;
+
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onlayoutcompleteEventHandler onlayoutcomplete;
+
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onpageEventHandler onpage;
+
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onmouseenterEventHandler onmouseenter;
+
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onmouseleaveEventHandler onmouseleave;
+
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onactivateEventHandler onactivate;
+
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_ondeactivateEventHandler ondeactivate;
+
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onbeforedeactivateEventHandler onbeforedeactivate;
+
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onbeforeactivateEventHandler onbeforeactivate;
+
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onfocusinEventHandler onfocusin;
+
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onfocusoutEventHandler onfocusout;
+
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onmoveEventHandler onmove;
+
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_oncontrolselectEventHandler oncontrolselect;
+
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onmovestartEventHandler onmovestart;
+
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onmoveendEventHandler onmoveend;
+
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onresizestartEventHandler onresizestart;
+
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onresizeendEventHandler onresizeend;
+
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public extern event HTMLElementEvents2_onmousewheelEventHandler onmousewheel;
     }
 }
