@@ -4326,7 +4326,7 @@ namespace MSHTML
         {
             // Called first, so the finalization work happens now instead of whenever the garbage
             // collector gets to the object.
-            Finalize ();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Finalize has already run, so this tells the runtime to skip it for this object.
             GC.SuppressFinalize (this);
         }

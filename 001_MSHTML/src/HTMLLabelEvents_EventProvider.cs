@@ -4067,7 +4067,7 @@ namespace MSHTML
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Called after Finalize has returned. If Finalize throws, this line is not reached and
             // the object stays registered for finalization.
             GC.SuppressFinalize(this);
