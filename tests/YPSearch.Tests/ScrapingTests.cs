@@ -93,28 +93,37 @@ namespace YPSearch.Tests {
 				TestSite.Find<Button>(searchForm, "scrapingButton").PerformClick();
 				Form scrapingForm = Application.OpenForms["ScrapingForm"];
 				Button start = TestSite.Find<Button>(scrapingForm, "startButton");
-				string message = null;
-				System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
-				timer.Tick += (sender, e) => {
-					// the message box is a form of its own; its text is one of its string fields
-					foreach (Form form in Application.OpenForms) {
-						if (form.Modal) {
-							foreach (FieldInfo field in form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)) {
-								if (field.FieldType == typeof(string) && field.GetValue(form) != null) {
-									message = message ?? ((string)field.GetValue(form) == "地域を選択して下さい" ? "地域を選択して下さい" : null);
-								}
-							}
-							form.Close();
-							return;
-						}
-					}
-				};
-				timer.Start();
-				start.PerformClick();
-				timer.Stop();
-				Assert.That(message, Is.EqualTo("地域を選択して下さい"));
+				Assert.That(TestSite.MessageBoxShown("地域を選択して下さい", start.PerformClick), Is.True);
 				Assert.That(start.Text, Is.EqualTo("開始"));
 				scrapingForm.Close();
+			}
+		}
+
+		[Test]
+		public void MinimizeHidesToTheTrayAndCloseWhileRunningAsksFirst() {
+			using (SearchForm searchForm = new SearchForm()) {
+				AppConfig.Config = Settings("", 0, false);
+				searchForm.Show();
+				TestSite.Find<Button>(searchForm, "scrapingButton").PerformClick();
+				Form scrapingForm = Application.OpenForms["ScrapingForm"];
+				NotifyIcon icon = (NotifyIcon)scrapingForm.GetType().GetField("notifyIcon1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(scrapingForm);
+				// the minimize command as the window manager sends it, then a click on the tray icon
+				object[] minimize = { Message.Create(scrapingForm.Handle, 0x0112, (IntPtr)0xF020, IntPtr.Zero) };
+				scrapingForm.GetType().GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(scrapingForm, minimize);
+				Assert.That(scrapingForm.Visible, Is.False);
+				Assert.That(icon.Visible, Is.True);
+				typeof(NotifyIcon).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(icon, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+				Assert.That(scrapingForm.Visible, Is.True);
+				Assert.That(icon.Visible, Is.False);
+
+				// a disabled browser panel is the form's sign of a running run; closing the question cancels the close
+				Panel browserPanel = TestSite.Find<Panel>(scrapingForm, "browserPanel");
+				browserPanel.Enabled = false;
+				Assert.That(TestSite.MessageBoxShown("実行中の処理を中断しますか？", scrapingForm.Close), Is.True);
+				Assert.That(scrapingForm.IsDisposed, Is.False);
+				browserPanel.Enabled = true;
+				scrapingForm.Close();
+				Assert.That(scrapingForm.IsDisposed, Is.True);
 			}
 		}
 

@@ -78,6 +78,28 @@ namespace YPSearch.Tests {
 			return log;
 		}
 
+		// Runs the action while answering the message boxes it shows by closing them; tells whether one said the text.
+		public static bool MessageBoxShown(string text, Action action) {
+			bool shown = false;
+			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+			timer.Tick += (sender, e) => {
+				// the message box is a form of its own; its text is one of its string fields
+				foreach (Form form in Application.OpenForms) {
+					if (form.Modal) {
+						foreach (System.Reflection.FieldInfo field in form.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)) {
+							shown |= field.FieldType == typeof(string) && (string)field.GetValue(form) == text;
+						}
+						form.Close();
+						return;
+					}
+				}
+			};
+			timer.Start();
+			action();
+			timer.Stop();
+			return shown;
+		}
+
 		public static long Count(string query) {
 			using (System.Data.SQLite.SQLiteDataReader reader = DB.BeginSearch(query)) {
 				return (long)DB.FetchSearch(reader)["n"];
