@@ -514,7 +514,7 @@ namespace YPSearch
         private void ScrapingForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             // A disabled browserPanel is used as the sign that a run is active. Declining the
-            // prompt cancels the close.
+            // prompt cancels the close; accepting it cancels the run.
             if (!browserPanel.Enabled)
             {
                 if (MessageBox.Show("実行中の処理を中断しますか？", "確認", MessageBoxButtons.YesNo) != DialogResult.Yes)
@@ -522,6 +522,7 @@ namespace YPSearch
                     e.Cancel = true;
                     return;
                 }
+                _BrowserWorker.Cancel();
             }
 
             // Brings back the form registered under the name "SearchForm", and hides the tray icon

@@ -128,6 +128,28 @@ namespace YPSearch.Tests {
 		}
 
 		[Test]
+		public void CloseDuringARunAndYesStopsTheRun() {
+			using (TestSite.Start(TestSite.Member("personals-1600000000-1", "東京都23区", 25, 1, 0)))
+			using (SearchForm searchForm = new SearchForm()) {
+				// ages 18 to 99, so the run is still going when the form closes
+				AppConfig.Config = Settings("東京都23区", 0, false);
+				AppConfig.Config["age_from"] = 0;
+				AppConfig.Config["age_to"] = 81;
+				searchForm.Show();
+				TestSite.Find<Button>(searchForm, "scrapingButton").PerformClick();
+				Form scrapingForm = Application.OpenForms["ScrapingForm"];
+				object worker = scrapingForm.GetType().GetField("_BrowserWorker", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(scrapingForm);
+				TestSite.Find<Button>(scrapingForm, "startButton").PerformClick();
+				TestSite.Pump(() => TestSite.Find<TextBox>(scrapingForm, "logTextBox").Text.Contains("歳の一覧を取得中"));
+				Thread run = (Thread)worker.GetType().GetField("_Thread", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(worker);
+				Assert.That(TestSite.MessageBoxShown("実行中の処理を中断しますか？", scrapingForm.Close, DialogResult.Yes), Is.True);
+				Assert.That(scrapingForm.IsDisposed, Is.True);
+				Assert.That(searchForm.Visible, Is.True);
+				TestSite.Pump(() => !run.IsAlive);
+			}
+		}
+
+		[Test]
 		public void CancelEndsABlockedRunThroughItsFinally() {
 			using (Form form = new Form())
 			using (WebBrowser browser = new WebBrowser()) {

@@ -78,8 +78,8 @@ namespace YPSearch.Tests {
 			return log;
 		}
 
-		// Runs the action while answering the message boxes it shows by closing them; tells whether one said the text.
-		public static bool MessageBoxShown(string text, Action action) {
+		// Runs the action while answering the message boxes it shows (closing them, unless an answer is given); tells whether one said the text.
+		public static bool MessageBoxShown(string text, Action action, DialogResult answer = DialogResult.Cancel) {
 			bool shown = false;
 			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
 			timer.Tick += (sender, e) => {
@@ -89,7 +89,7 @@ namespace YPSearch.Tests {
 						foreach (System.Reflection.FieldInfo field in form.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)) {
 							shown |= field.FieldType == typeof(string) && (string)field.GetValue(form) == text;
 						}
-						form.Close();
+						form.DialogResult = answer;
 						return;
 					}
 				}
