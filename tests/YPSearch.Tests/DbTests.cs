@@ -73,15 +73,7 @@ namespace YPSearch.Tests {
 
 		[Test]
 		public void PhotosAreStoredAndWrittenBackAsImages() {
-			using (TestSite site = TestSite.Start(TestSite.Member("personals-1600000000-1", "東京都23区", 30, 2, 2))) {
-				JObject profile = TestSite.Profile("personals-1600000000-1", "東京都23区");
-				profile["photo_urls"] = "http://dating.partner.yahoo.co.jp/photos/personals-1600000000-1/1.png,http://dating.partner.yahoo.co.jp/photos/personals-1600000000-1/2.png";
-				DB.SaveProfile(profile);
-			}
-			string photos = Path.Combine(Application.StartupPath, "photos");
-			if (Directory.Exists(photos)) {
-				Directory.Delete(photos, true);
-			}
+			string photos = TestSite.SaveProfileWithPhotos("personals-1600000000-1", "東京都23区", 2);
 			DB.OutputPhotos("personals-1600000000-1");
 			Assert.That(Directory.GetFiles(photos).Length, Is.EqualTo(2));
 			using (Bitmap photo = new Bitmap(Path.Combine(photos, "personals-1600000000-1_1.jpg"))) {

@@ -88,10 +88,7 @@ namespace YPSearch.Tests {
 		[Test]
 		public void StartWithoutLocationAsksForOne() {
 			using (SearchForm searchForm = new SearchForm()) {
-				AppConfig.Config = Settings("", 0, false);
-				searchForm.Show();
-				TestSite.Find<Button>(searchForm, "scrapingButton").PerformClick();
-				Form scrapingForm = Application.OpenForms["ScrapingForm"];
+				Form scrapingForm = TestSite.OpenScrapingForm(searchForm, Settings("", 0, false));
 				Button start = TestSite.Find<Button>(scrapingForm, "startButton");
 				Assert.That(TestSite.MessageBoxShown("地域を選択して下さい", start.PerformClick), Is.True);
 				Assert.That(start.Text, Is.EqualTo("開始"));
@@ -102,10 +99,7 @@ namespace YPSearch.Tests {
 		[Test]
 		public void MinimizeHidesToTheTrayAndCloseWhileRunningAsksFirst() {
 			using (SearchForm searchForm = new SearchForm()) {
-				AppConfig.Config = Settings("", 0, false);
-				searchForm.Show();
-				TestSite.Find<Button>(searchForm, "scrapingButton").PerformClick();
-				Form scrapingForm = Application.OpenForms["ScrapingForm"];
+				Form scrapingForm = TestSite.OpenScrapingForm(searchForm, Settings("", 0, false));
 				NotifyIcon icon = (NotifyIcon)scrapingForm.GetType().GetField("notifyIcon1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(scrapingForm);
 				// the minimize command as the window manager sends it, then a click on the tray icon
 				object[] minimize = { Message.Create(scrapingForm.Handle, 0x0112, (IntPtr)0xF020, IntPtr.Zero) };
@@ -132,12 +126,10 @@ namespace YPSearch.Tests {
 			using (TestSite.Start(TestSite.Member("personals-1600000000-1", "東京都23区", 25, 1, 0)))
 			using (SearchForm searchForm = new SearchForm()) {
 				// ages 18 to 99, so the run is still going when the form closes
-				AppConfig.Config = Settings("東京都23区", 0, false);
-				AppConfig.Config["age_from"] = 0;
-				AppConfig.Config["age_to"] = 81;
-				searchForm.Show();
-				TestSite.Find<Button>(searchForm, "scrapingButton").PerformClick();
-				Form scrapingForm = Application.OpenForms["ScrapingForm"];
+				JObject settings = Settings("東京都23区", 0, false);
+				settings["age_from"] = 0;
+				settings["age_to"] = 81;
+				Form scrapingForm = TestSite.OpenScrapingForm(searchForm, settings);
 				object worker = scrapingForm.GetType().GetField("_BrowserWorker", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(scrapingForm);
 				TestSite.Find<Button>(scrapingForm, "startButton").PerformClick();
 				TestSite.Pump(() => TestSite.Find<TextBox>(scrapingForm, "logTextBox").Text.Contains("歳の一覧を取得中"));

@@ -70,15 +70,7 @@ namespace YPSearch.Tests {
 
 		[Test]
 		public void PhotoWritesOutTheSelectedProfilesPhotos() {
-			using (TestSite.Start(TestSite.Member("personals-1600000000-2", "大阪府大阪市", 30, 2, 1))) {
-				var profile = TestSite.Profile("personals-1600000000-2", "大阪府大阪市");
-				profile["photo_urls"] = "http://dating.partner.yahoo.co.jp/photos/personals-1600000000-2/1.png";
-				DB.SaveProfile(profile);
-			}
-			string photos = Path.Combine(Application.StartupPath, "photos");
-			if (Directory.Exists(photos)) {
-				Directory.Delete(photos, true);
-			}
+			string photos = TestSite.SaveProfileWithPhotos("personals-1600000000-2", "大阪府大阪市", 1);
 			Press("photoButton", "personals-1600000000-2");
 			Assert.That(Directory.GetFiles(photos), Is.EqualTo(new[] { Path.Combine(photos, "personals-1600000000-2_0.jpg") }));
 		}

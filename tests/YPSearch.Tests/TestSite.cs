@@ -3,6 +3,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
@@ -61,14 +62,34 @@ namespace YPSearch.Tests {
 			return (T)form.Controls.Find(name, true)[0];
 		}
 
+		// Opens the main window and, through its button, ScrapingForm with the settings given.
+		public static Form OpenScrapingForm(SearchForm searchForm, JObject settings) {
+			AppConfig.Config = settings;
+			searchForm.Show();
+			Find<Button>(searchForm, "scrapingButton").PerformClick();
+			return Application.OpenForms["ScrapingForm"];
+		}
+
+		// Saves a profile with photos, fetched from the stand-in site as a run fetches them, and empties
+		// the folder that the photos are written out to; returns that folder.
+		public static string SaveProfileWithPhotos(string id, string location, int photos) {
+			using (Start(Member(id, location, 30, 2, photos))) {
+				JObject profile = Profile(id, location);
+				profile["photo_urls"] = string.Join(",", Enumerable.Range(1, photos).Select(n => string.Format("http://dating.partner.yahoo.co.jp/photos/{0}/{1}.png", id, n)));
+				DB.SaveProfile(profile);
+			}
+			string folder = Path.Combine(Application.StartupPath, "photos");
+			if (Directory.Exists(folder)) {
+				Directory.Delete(folder, true);
+			}
+			return folder;
+		}
+
 		// Opens the main window, opens ScrapingForm through its button with the settings given, presses
 		// Start and waits until the run has ended; returns the log. Closing ScrapingForm shows SearchForm.
 		public static string Scrape(SearchForm searchForm, JObject settings) {
-			AppConfig.Config = settings;
-			AppConfig.Config["low_priority"] = false;
-			searchForm.Show();
-			Find<Button>(searchForm, "scrapingButton").PerformClick();
-			Form scrapingForm = Application.OpenForms["ScrapingForm"];
+			settings["low_priority"] = false;
+			Form scrapingForm = OpenScrapingForm(searchForm, settings);
 			Button start = Find<Button>(scrapingForm, "startButton");
 			Pump(() => start.Visible);
 			start.PerformClick();
@@ -78,7 +99,7 @@ namespace YPSearch.Tests {
 			return log;
 		}
 
-		// Runs the action while answering the message boxes it shows (closing them, unless an answer is given); tells whether one said the text.
+		// Runs the action while answering the message boxes it shows (Cancel, as closing one does, unless another answer is given); tells whether one said the text.
 		public static bool MessageBoxShown(string text, Action action, DialogResult answer = DialogResult.Cancel) {
 			bool shown = false;
 			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
