@@ -167,8 +167,8 @@ namespace YPSearch {
 						int num = 0;
 
 						byte[] buf = new byte[8192];
-						Font font = new Font("MS UI Gothic", 15f, FontStyle.Bold);
 						Color color = Color.FromArgb(128, Color.SkyBlue);
+						using (Font font = new Font("MS UI Gothic", 15f, FontStyle.Bold))
 						foreach (string url in photoUrls.Split(',')) {
 							System.Net.WebRequest request = System.Net.WebRequest.Create(url);
 							System.Net.HttpWebResponse response = (System.Net.HttpWebResponse)request.GetResponse();
@@ -253,7 +253,7 @@ namespace YPSearch {
 			using (SQLiteCommand command = getConnection().CreateCommand()) {
 				command.Parameters.Add(new SQLiteParameter("@id", id));
 				command.CommandText = "SELECT data FROM photos WHERE id = @id ORDER BY num";
-				SQLiteDataReader reader = command.ExecuteReader();
+				using (SQLiteDataReader reader = command.ExecuteReader())
 				if (reader.HasRows) {
 					string opath = Path.Combine(Application.StartupPath, "photos");
 					Directory.CreateDirectory(opath);
