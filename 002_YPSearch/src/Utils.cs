@@ -15,7 +15,7 @@ namespace YPSearch {
 		}
 
 		static void Application_ThreadException(object sender, System.Threading.ThreadExceptionEventArgs e) {
-			WriteException(e.Exception, false);
+			WriteException(e.Exception, true);
 		}
 
 		/// <summary>

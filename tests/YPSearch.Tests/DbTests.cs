@@ -98,4 +98,19 @@ namespace YPSearch.Tests {
 			Assert.That(AppConfig.Get<int>("no_such_key", 24), Is.EqualTo(24));
 		}
 	}
+
+	[TestFixture]
+	public class UtilsTests {
+		[Test]
+		public void UnhandledUiExceptionIsLoggedAsRootThenItsInner() {
+			Utils.AppInit();
+			Application.OnThreadException(new InvalidOperationException("outer", new IOException("cause")));
+			string log;
+			using (StreamReader reader = new StreamReader(new FileStream(Path.GetFileNameWithoutExtension(Application.ExecutablePath) + "_log.txt", FileMode.Open, FileAccess.Read, FileShare.ReadWrite))) {
+				log = reader.ReadToEnd();
+			}
+			StringAssert.Contains("InvalidOperationException : root：outer", log);
+			StringAssert.Contains("IOException : inner：cause", log);
+		}
+	}
 }
