@@ -465,7 +465,7 @@ namespace YPSearch
             this.Name = "ScrapingForm";
             this.Text = "Yhaoo Partner Scraper";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ScrapingForm_FormClosing);
-            this.Load += new System.EventHandler(this.MainForm_Load);
+            this.Load += new System.EventHandler(this.ScrapingForm_Load);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             this.conditionsPanel.ResumeLayout(false);

@@ -21,7 +21,7 @@ namespace YPSearch
     public partial class ScrapingForm : Form
     {
         /// <summary>
-        /// Created once in MainForm_Load and reused by every run, so Cancel in startButton_Click
+        /// Created once in ScrapingForm_Load and reused by every run, so Cancel in startButton_Click
         /// reaches whichever run is active.
         /// </summary>
         WebBrowserWorker _BrowserWorker;
@@ -37,7 +37,7 @@ namespace YPSearch
             InitializeComponent();
         }
 
-        private void MainForm_Load(object sender, EventArgs e)
+        private void ScrapingForm_Load(object sender, EventArgs e)
         {
             _BrowserWorker = new WebBrowserWorker(webBrowser);
             _OptionSite = new WebBrowserOptionSite(webBrowser);
