@@ -229,8 +229,7 @@ namespace YPSearch
 
                     // If checkLogined returns false, this return still passes through finally,
                     // which resets _IsRunning and the UI.
-                    object obj = worker.InvokeScript("checkLogined");
-                    if (!(bool)obj)
+                    if (!(bool)worker.InvokeScript("checkLogined"))
                     {
                         setLogMsg("ログインしてから再度開始して下さい");
                         return;
@@ -263,8 +262,7 @@ namespace YPSearch
                                         worker.InvokeScriptAndWait("setLocation", location);
                                         worker.InvokeScriptAndWait("startSearch", gender, genderTarget, age, activity);
 
-                                        obj = worker.InvokeScript("checkProfilesFound");
-                                        if ((bool)obj)
+                                        if ((bool)worker.InvokeScript("checkProfilesFound"))
                                         {
                                             List<string> idList = new List<string>();
                                             worker.InvokeScriptAndWait("setSort");
@@ -405,8 +403,7 @@ namespace YPSearch
                             {
                                 setLogMsg(string.Format("非表示設定中...({0}/{1})", i + 1, mailPages.Count));
 
-                                string page = mailPages[i];
-                                worker.Navigate(page);
+                                worker.Navigate(mailPages[i]);
 
                                 string personalId = worker.InvokeScript("getMailPersonalId") as string;
                                 if (personalId != null)
