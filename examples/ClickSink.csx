@@ -1,5 +1,5 @@
 // Example of the MSHTML library: an element's click sink with a handler attached, called as the
-// document calls it. Run: csharp -r:001_MSHTML/bin/Debug/net48/MSHTML.dll examples/ClickSink.csx
+// document calls it. Run: csharp -r:MSHTML/bin/Debug/net48/MSHTML.dll examples/ClickSink.csx
 using MSHTML;
 
 class ClickEvent : IHTMLEventObj { }

@@ -1,5 +1,5 @@
 // Stand-in for the missing part of the MSHTML type library: the event handler delegates.
-// Generated from the callers in 001_MSHTML/src; each signature is that of the sink method that invokes the delegate.
+// Generated from the callers in MSHTML/src; each signature is that of the sink method that invokes the delegate.
 using System.Collections;
 using System.Runtime.InteropServices;
 

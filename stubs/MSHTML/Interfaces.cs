@@ -1,5 +1,5 @@
 // Stand-in for the missing part of the MSHTML type library: the interfaces.
-// Generated from the callers in 001_MSHTML/src; only the members that the files implement explicitly or call, with their signatures.
+// Generated from the callers in MSHTML/src; only the members that the files implement explicitly or call, with their signatures.
 using System.Collections;
 using System.Runtime.InteropServices;
 
