@@ -109,12 +109,13 @@ namespace YPSearch
         private void webBrowser_ProgressChanged(object sender, WebBrowserProgressChangedEventArgs e)
         {
             // MaximumProgress and CurrentProgress are longs cast to int for the
-            // ToolStripProgressBar. A maximum of zero or less hides the bar.
+            // ToolStripProgressBar. A maximum of zero or less hides the bar. The current
+            // progress is kept within 0..maximum, as the browser reports -1 at completion.
             if (e.MaximumProgress > 0)
             {
                 browserStatusProgressBar.Visible = true;
                 browserStatusProgressBar.Maximum = (int)e.MaximumProgress;
-                browserStatusProgressBar.Value = (int)e.CurrentProgress;
+                browserStatusProgressBar.Value = (int)Math.Max(0, Math.Min(e.CurrentProgress, e.MaximumProgress));
             }
             else
             {

@@ -110,6 +110,14 @@ namespace YPSearch.Tests {
 				Assert.That(scrapingForm.Visible, Is.True);
 				Assert.That(icon.Visible, Is.False);
 
+				// the browser reports progress -1 at completion and may report more than its maximum; the bar keeps in range
+				ToolStripProgressBar bar = (ToolStripProgressBar)scrapingForm.GetType().GetField("browserStatusProgressBar", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(scrapingForm);
+				MethodInfo progressChanged = scrapingForm.GetType().GetMethod("webBrowser_ProgressChanged", BindingFlags.Instance | BindingFlags.NonPublic);
+				progressChanged.Invoke(scrapingForm, new object[] { null, new WebBrowserProgressChangedEventArgs(-1, 100) });
+				Assert.That(bar.Value, Is.EqualTo(0));
+				progressChanged.Invoke(scrapingForm, new object[] { null, new WebBrowserProgressChangedEventArgs(150, 100) });
+				Assert.That(bar.Value, Is.EqualTo(100));
+
 				// a disabled browser panel is the form's sign of a running run; closing the question cancels the close
 				Panel browserPanel = TestSite.Find<Panel>(scrapingForm, "browserPanel");
 				browserPanel.Enabled = false;
