@@ -28,7 +28,8 @@ namespace YPSearch
         WebBrowserOptionSite _OptionSite;
         /// <summary>
         /// Written only on the UI thread: set true in scraping before Run, and set false in the
-        /// worker's finally through this.Invoke.
+        /// worker's finally through this.Invoke, or in ScrapingForm_FormClosing when a close
+        /// cancels the run.
         /// </summary>
         bool _IsRunning;
 
@@ -428,19 +429,23 @@ namespace YPSearch
                 finally
                 {
                     // Runs on every exit path, including the early returns and cancellation, and
-                    // marshals to the UI thread because it touches controls.
-                    this.Invoke(new MethodInvoker(() =>
+                    // marshals to the UI thread because it touches controls. A run cancelled by
+                    // closing the form finds _IsRunning already false, as the form is going away.
+                    if (_IsRunning)
                     {
-                        _IsRunning = false;
-                        UpdateDisp();
-
-                        // The tray icon is visible only while the window is hidden by WndProc, so
-                        // the end-of-run balloon appears only in that state.
-                        if (notifyIcon1.Visible)
+                        this.Invoke(new MethodInvoker(() =>
                         {
-                            notifyIcon1.ShowBalloonTip(3000, "", "終了", ToolTipIcon.None);
-                        }
-                    }));
+                            _IsRunning = false;
+                            UpdateDisp();
+
+                            // The tray icon is visible only while the window is hidden by WndProc, so
+                            // the end-of-run balloon appears only in that state.
+                            if (notifyIcon1.Visible)
+                            {
+                                notifyIcon1.ShowBalloonTip(3000, "", "終了", ToolTipIcon.None);
+                            }
+                        }));
+                    }
                 }
 
             }));
@@ -520,6 +525,9 @@ namespace YPSearch
                     e.Cancel = true;
                     return;
                 }
+                // The display is reset here, as the run's end cannot reach a closed form.
+                _IsRunning = false;
+                UpdateDisp();
                 _BrowserWorker.Cancel();
             }
 
